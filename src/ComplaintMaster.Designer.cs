@@ -1,0 +1,187 @@
+namespace GarvaNex
+{
+    partial class ComplaintMaster
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.txtDetails = new System.Windows.Forms.RichTextBox();
+            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Subject1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Chapter = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.btnSubmit = new System.Windows.Forms.Button();
+            this.btnNormalSection = new System.Windows.Forms.Button();
+            this.txtComplaint = new System.Windows.Forms.TextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // txtDetails
+            // 
+            this.txtDetails.Location = new System.Drawing.Point(100, 307);
+            this.txtDetails.Name = "txtDetails";
+            this.txtDetails.Size = new System.Drawing.Size(667, 277);
+            this.txtDetails.TabIndex = 533;
+            this.txtDetails.Text = "";
+            this.txtDetails.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDetails_KeyDown);
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.ID,
+            this.Subject1,
+            this.Chapter});
+            this.dataGridView1.Location = new System.Drawing.Point(12, 21);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.Size = new System.Drawing.Size(944, 238);
+            this.dataGridView1.TabIndex = 531;
+            this.dataGridView1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.dataGridView1_MouseDoubleClick);
+            this.dataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellClick);
+            this.dataGridView1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataGridView1_KeyDown);
+            this.dataGridView1.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellEnter);
+            // 
+            // ID
+            // 
+            this.ID.HeaderText = "ID";
+            this.ID.Name = "ID";
+            // 
+            // Subject1
+            // 
+            this.Subject1.HeaderText = "Complaint";
+            this.Subject1.Name = "Subject1";
+            this.Subject1.Width = 150;
+            // 
+            // Chapter
+            // 
+            this.Chapter.HeaderText = "Details";
+            this.Chapter.Name = "Chapter";
+            this.Chapter.Width = 650;
+            // 
+            // btnSubmit
+            // 
+            this.btnSubmit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnSubmit.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnSubmit.ForeColor = System.Drawing.Color.Lime;
+            this.btnSubmit.Location = new System.Drawing.Point(775, 349);
+            this.btnSubmit.Name = "btnSubmit";
+            this.btnSubmit.Size = new System.Drawing.Size(167, 34);
+            this.btnSubmit.TabIndex = 529;
+            this.btnSubmit.Text = "ADD";
+            this.btnSubmit.UseVisualStyleBackColor = true;
+            this.btnSubmit.Click += new System.EventHandler(this.btnSubmit_Click);
+            // 
+            // btnNormalSection
+            // 
+            this.btnNormalSection.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnNormalSection.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnNormalSection.ForeColor = System.Drawing.Color.Lime;
+            this.btnNormalSection.Location = new System.Drawing.Point(775, 448);
+            this.btnNormalSection.Name = "btnNormalSection";
+            this.btnNormalSection.Size = new System.Drawing.Size(167, 33);
+            this.btnNormalSection.TabIndex = 530;
+            this.btnNormalSection.Text = "EXIT";
+            this.btnNormalSection.UseVisualStyleBackColor = true;
+            this.btnNormalSection.Click += new System.EventHandler(this.btnNormalSection_Click);
+            // 
+            // txtComplaint
+            // 
+            this.txtComplaint.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
+            this.txtComplaint.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.CustomSource;
+            this.txtComplaint.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtComplaint.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtComplaint.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtComplaint.Location = new System.Drawing.Point(100, 273);
+            this.txtComplaint.Name = "txtComplaint";
+            this.txtComplaint.Size = new System.Drawing.Size(526, 22);
+            this.txtComplaint.TabIndex = 532;
+            this.txtComplaint.TextChanged += new System.EventHandler(this.txtComplaint_TextChanged);
+            this.txtComplaint.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtComplaint_KeyDown);
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label2.ForeColor = System.Drawing.Color.Yellow;
+            this.label2.Location = new System.Drawing.Point(7, 306);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(53, 18);
+            this.label2.TabIndex = 528;
+            this.label2.Text = "Details";
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label1.ForeColor = System.Drawing.Color.Yellow;
+            this.label1.Location = new System.Drawing.Point(7, 273);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(75, 18);
+            this.label1.TabIndex = 527;
+            this.label1.Text = "Complaint";
+            // 
+            // ComplaintMaster
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
+            this.ClientSize = new System.Drawing.Size(980, 603);
+            this.ControlBox = false;
+            this.Controls.Add(this.txtDetails);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.btnSubmit);
+            this.Controls.Add(this.btnNormalSection);
+            this.Controls.Add(this.txtComplaint);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.label1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Name = "ComplaintMaster";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "ComplaintMaster";
+            this.Load += new System.EventHandler(this.ComplaintMaster_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.RichTextBox txtDetails;
+        private System.Windows.Forms.DataGridView dataGridView1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Subject1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Chapter;
+        private System.Windows.Forms.Button btnSubmit;
+        private System.Windows.Forms.Button btnNormalSection;
+        private System.Windows.Forms.TextBox txtComplaint;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label1;
+    }
+}
