@@ -31,11 +31,11 @@ namespace GarvaNex.abc {
         private void OnUpDoctorNameOperationCompleted(object arg) {
             // If nothing is attached, the outcome is dropped here, including any error in e.Error,
             // and it is never rethrown. A failed async call can then go unnoticed.
-            if ((this.dt != null)) {
+            if ((this.UpDoctorNameCompleted != null)) {
                 // This cast holds because InvokeAsync always hands its completion callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dt(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UpDoctorNameCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -64,9 +64,9 @@ namespace GarvaNex.abc {
         }
         
         private void OnDeleteDoctorNameOperationCompleted(object arg) {
-            if ((this.du != null)) {
+            if ((this.DeleteDoctorNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.du(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.DeleteDoctorNameCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -97,12 +97,12 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetRecpNoOperationCompleted(object arg) {
-            if ((this.dv != null)) {
+            if ((this.GetRecpNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the void operations, this passes e.Results along so the handler can reach
                 // the returned DataSet. The void operations pass only the error, the cancellation
                 // flag and the state.
-                this.dv(this, new GetRecpNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetRecpNoCompleted(this, new GetRecpNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -135,9 +135,9 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetOtherBillingOperationCompleted(object arg) {
-            if ((this.dw != null)) {
+            if ((this.GetOtherBillingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dw(this, new GetOtherBillingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetOtherBillingCompleted(this, new GetOtherBillingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -168,9 +168,9 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetOtherBillingOPDNoOperationCompleted(object arg) {
-            if ((this.dx != null)) {
+            if ((this.GetOtherBillingOPDNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dx(this, new GetOtherBillingOPDNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetOtherBillingOPDNoCompleted(this, new GetOtherBillingOPDNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -202,9 +202,9 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetOtherBillingAmountOperationCompleted(object arg) {
-            if ((this.dy != null)) {
+            if ((this.GetOtherBillingAmountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dy(this, new GetOtherBillingAmountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetOtherBillingAmountCompleted(this, new GetOtherBillingAmountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace GarvaNex.abc {
         /// reach the handler.
         /// </summary>
         private void OnInsertOtherBillingOperationCompleted(object arg) {
-            if ((this.dz != null)) {
+            if ((this.InsertOtherBillingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dz(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.InsertOtherBillingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -306,9 +306,9 @@ namespace GarvaNex.abc {
         }
         
         private void OnUpOtherBillingOperationCompleted(object arg) {
-            if ((this.ea != null)) {
+            if ((this.UpOtherBillingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ea(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UpOtherBillingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace GarvaNex.abc {
         }
         
         private void OnDeleteOtherBillingOperationCompleted(object arg) {
-            if ((this.eb != null)) {
+            if ((this.DeleteOtherBillingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eb(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.DeleteOtherBillingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -409,9 +409,9 @@ namespace GarvaNex.abc {
         }
         
         private void OnInsertRegisterPatientOperationCompleted(object arg) {
-            if ((this.ec != null)) {
+            if ((this.InsertRegisterPatientCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ec(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.InsertRegisterPatientCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -444,9 +444,9 @@ namespace GarvaNex.abc {
         /// null and e.Cancelled being false.
         /// </summary>
         private void OnDeleteALLPatientListOperationCompleted(object arg) {
-            if ((this.ed != null)) {
+            if ((this.DeleteALLPatientListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.DeleteALLPatientListCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -518,9 +518,9 @@ namespace GarvaNex.abc {
         /// If nothing is attached, a failed insert raised through this path is silently lost.
         /// </summary>
         private void OnInsertOPDPatientOperationCompleted(object arg) {
-            if ((this.ee != null)) {
+            if ((this.InsertOPDPatientCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.InsertOPDPatientCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -611,9 +611,9 @@ namespace GarvaNex.abc {
         /// InvokeAsync supplies.
         /// </summary>
         private void OnInsertPatientListOperationCompleted(object arg) {
-            if ((this.ef != null)) {
+            if ((this.InsertPatientListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ef(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.InsertPatientListCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -659,6 +659,49 @@ namespace GarvaNex.abc {
             // This forwards with a null userState. The arguments are passed through in
             // UpPatientList's own order, which is not the insert order.
             this.UpPatientListAsync(srno, DOA, PtName, Age1, Address, MobileNo, weight, OPDFee, lmpdate, edd, gawk, SearchDate, MonthSearch, Heig, toward, aadharno, docname, paymode, paytyp, recno, regno, uhidSrno, HuName, Huage, HuAadharNo, humobno, DOB, visitedfor, null);
+        }
+        
+        /// <remarks/>
+        public void UpPatientListAsync(string srno, string DOA, string PtName, string Age1, string Address, string MobileNo, string weight, string OPDFee, string lmpdate, string edd, string gawk, string SearchDate, string MonthSearch, string Heig, string toward, string aadharno, string docname, string paymode, string paytyp, string recno, string regno, string uhidSrno, string HuName, string Huage, string HuAadharNo, string humobno, string DOB, string visitedfor, object userState) {
+            if ((this.UpPatientListOperationCompleted == null)) {
+                this.UpPatientListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpPatientListOperationCompleted);
+            }
+            this.InvokeAsync("UpPatientList", new object[] {
+                        srno,
+                        DOA,
+                        PtName,
+                        Age1,
+                        Address,
+                        MobileNo,
+                        weight,
+                        OPDFee,
+                        lmpdate,
+                        edd,
+                        gawk,
+                        SearchDate,
+                        MonthSearch,
+                        Heig,
+                        toward,
+                        aadharno,
+                        docname,
+                        paymode,
+                        paytyp,
+                        recno,
+                        regno,
+                        uhidSrno,
+                        HuName,
+                        Huage,
+                        HuAadharNo,
+                        humobno,
+                        DOB,
+                        visitedfor}, this.UpPatientListOperationCompleted, userState);
+        }
+        
+        private void OnUpPatientListOperationCompleted(object arg) {
+            if ((this.UpPatientListCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpPatientListCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

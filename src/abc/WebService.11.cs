@@ -12,14 +12,14 @@ namespace GarvaNex.abc {
         /// the call was started on a form's UI thread, this runs back on that thread.
         /// </summary>
         private void OnGetLoginDetailsOperationCompleted(object arg) {
-            // When hs is null the completion is dropped. The reply, or any error the call raised,
+            // When GetLoginDetailsCompleted is null the completion is dropped. The reply, or any error the call raised,
             // is never surfaced, and nothing throws.
-            if ((this.hs != null)) {
+            if ((this.GetLoginDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is handed over whole, and Error, Cancelled and UserState are copied
                 // unchanged. The caller's userState comes back here as the same object it passed
                 // in.
-                this.hs(this, new GetLoginDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetLoginDetailsCompleted(this, new GetLoginDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -58,10 +58,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetLoginSearchDetailsOperationCompleted(object arg) {
-            // When ht is null, the search result and any error are discarded.
-            if ((this.ht != null)) {
+            // When GetLoginSearchDetailsCompleted is null, the search result and any error are discarded.
+            if ((this.GetLoginSearchDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ht(this, new GetLoginSearchDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetLoginSearchDetailsCompleted(this, new GetLoginSearchDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -104,12 +104,12 @@ namespace GarvaNex.abc {
         }
         
         private void OnInsertUserOperationCompleted(object arg) {
-            if ((this.hu != null)) {
+            if ((this.InsertUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no result to pass on. The handler sees only Error,
                 // Cancelled and UserState, and must check Error to know whether the user was
                 // stored.
-                this.hu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertUserCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,10 +151,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnUpUserOperationCompleted(object arg) {
-            // When hv is null, a failed update goes unreported.
-            if ((this.hv != null)) {
+            // When UpUserCompleted is null, a failed update goes unreported.
+            if ((this.UpUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpUserCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -187,10 +187,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetUserDetailsOperationCompleted(object arg) {
-            // When hw is null, the looked-up user data and any error are discarded.
-            if ((this.hw != null)) {
+            // When GetUserDetailsCompleted is null, the looked-up user data and any error are discarded.
+            if ((this.GetUserDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hw(this, new GetUserDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserDetailsCompleted(this, new GetUserDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -223,10 +223,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetUserDetailsRoleOperationCompleted(object arg) {
-            // When hx is null, the role lookup result and any error are discarded.
-            if ((this.hx != null)) {
+            // When GetUserDetailsRoleCompleted is null, the role lookup result and any error are discarded.
+            if ((this.GetUserDetailsRoleCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hx(this, new GetUserDetailsRoleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserDetailsRoleCompleted(this, new GetUserDetailsRoleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -258,12 +258,12 @@ namespace GarvaNex.abc {
         }
         
         private void OnDeleteUserDataOperationCompleted(object arg) {
-            // When hy is null, nothing reports whether the delete failed.
-            if ((this.hy != null)) {
+            // When DeleteUserDataCompleted is null, nothing reports whether the delete failed.
+            if ((this.DeleteUserDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The handler must test Error. Cancelled and UserState alone do not say whether
                 // the row was removed.
-                this.hy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteUserDataCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,10 +471,10 @@ namespace GarvaNex.abc {
         /// Error is the only sign the visit was saved.
         /// </summary>
         private void OnInsertPatientDetailsDataOperationCompleted(object arg) {
-            // When hz is null, a failed save of a visit is never reported.
-            if ((this.hz != null)) {
+            // When InsertPatientDetailsDataCompleted is null, a failed save of a visit is never reported.
+            if ((this.InsertPatientDetailsDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertPatientDetailsDataCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -674,6 +674,13 @@ namespace GarvaNex.abc {
                         microscop,
                         semenanaly,
                         thyroidprof}, this.UpPatientDetailsDataOperationCompleted, userState);
+        }
+        
+        private void OnUpPatientDetailsDataOperationCompleted(object arg) {
+            if ((this.UpPatientDetailsDataCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpPatientDetailsDataCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -28,12 +28,12 @@ namespace GarvaNex.abc {
         /// are forwarded, so a failed insert shows up solely through Error.
         /// </summary>
         private void OnInsertOPDAdviceOperationCompleted(object arg) {
-            // When jp is null the outcome, including any error, is dropped without notice.
-            if ((this.jp != null)) {
+            // When InsertOPDAdviceCompleted is null the outcome, including any error, is dropped without notice.
+            if ((this.InsertOPDAdviceCompleted != null)) {
                 // The cast holds because InvokeAsync posts an InvokeCompletedEventArgs to this
                 // callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jp(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.InsertOPDAdviceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -68,11 +68,11 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetOPDAdviceOperationCompleted(object arg) {
-            if ((this.jq != null)) {
+            if ((this.GetOPDAdviceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is handed over unread. The data set in it is only meaningful when Error
                 // is null and Cancelled is false.
-                this.jq(this, new GetOPDAdviceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetOPDAdviceCompleted(this, new GetOPDAdviceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -104,9 +104,9 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetOPDAdviceSearchOperationCompleted(object arg) {
-            if ((this.jr != null)) {
+            if ((this.GetOPDAdviceSearchCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jr(this, new GetOPDAdviceSearchCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetOPDAdviceSearchCompleted(this, new GetOPDAdviceSearchCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -133,9 +133,9 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetOPDAdviceByNameOperationCompleted(object arg) {
-            if ((this.js != null)) {
+            if ((this.GetOPDAdviceByNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.js(this, new GetOPDAdviceByNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetOPDAdviceByNameCompleted(this, new GetOPDAdviceByNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -189,9 +189,9 @@ namespace GarvaNex.abc {
         /// No result to carry; a failed update reaches the caller only through Error.
         /// </summary>
         private void OnUpNewCycleDetailsOperationCompleted(object arg) {
-            if ((this.jt != null)) {
+            if ((this.UpNewCycleDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jt(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UpNewCycleDetailsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -220,9 +220,9 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetNewCycleDetailsOperationCompleted(object arg) {
-            if ((this.ju != null)) {
+            if ((this.GetNewCycleDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ju(this, new GetNewCycleDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetNewCycleDetailsCompleted(this, new GetNewCycleDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -293,9 +293,9 @@ namespace GarvaNex.abc {
         /// result.
         /// </summary>
         private void OnInsertNewCycleMonitorOperationCompleted(object arg) {
-            if ((this.jv != null)) {
+            if ((this.InsertNewCycleMonitorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jv(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.InsertNewCycleMonitorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -324,9 +324,9 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetNewCycleMonitorOperationCompleted(object arg) {
-            if ((this.jw != null)) {
+            if ((this.GetNewCycleMonitorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jw(this, new GetNewCycleMonitorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetNewCycleMonitorCompleted(this, new GetNewCycleMonitorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -389,9 +389,9 @@ namespace GarvaNex.abc {
         /// A failed update reaches the caller only through Error.
         /// </summary>
         private void OnUpNewCycleMonitorOperationCompleted(object arg) {
-            if ((this.jx != null)) {
+            if ((this.UpNewCycleMonitorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jx(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UpNewCycleMonitorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -453,9 +453,9 @@ namespace GarvaNex.abc {
         /// A failed update reaches the caller only through Error.
         /// </summary>
         private void OnUpNewCycleMonitorDateOperationCompleted(object arg) {
-            if ((this.jy != null)) {
+            if ((this.UpNewCycleMonitorDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jy(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UpNewCycleMonitorDateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -487,9 +487,9 @@ namespace GarvaNex.abc {
         /// The delete's outcome reaches the caller only through Error and Cancelled.
         /// </summary>
         private void OnDeleteNewCycleMonitorOperationCompleted(object arg) {
-            if ((this.jz != null)) {
+            if ((this.DeleteNewCycleMonitorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jz(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.DeleteNewCycleMonitorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -604,9 +604,9 @@ namespace GarvaNex.abc {
         /// A rejected checklist reaches the caller only through Error.
         /// </summary>
         private void OnInsertNewDiagnosisOperationCompleted(object arg) {
-            if ((this.ka != null)) {
+            if ((this.InsertNewDiagnosisCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ka(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.InsertNewDiagnosisCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -71,13 +71,13 @@ namespace GarvaNex.abc {
         /// Windows Forms app that is normally the UI thread, so handlers may touch controls.
         /// </summary>
         private void OnUpNewDiagnosisOperationCompleted(object arg) {
-            // When kb is null the outcome is discarded, and any error or cancellation from the
+            // When UpNewDiagnosisCompleted is null the outcome is discarded, and any error or cancellation from the
             // call goes unseen.
-            if ((this.kb != null)) {
+            if ((this.UpNewDiagnosisCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result is passed on, only the error, cancellation flag and userState. The
                 // save itself returns nothing.
-                this.kb(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UpNewDiagnosisCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -120,10 +120,10 @@ namespace GarvaNex.abc {
         /// null.
         /// </summary>
         private void OnGetNewDiagnosisOperationCompleted(object arg) {
-            // When kc is null the fetched DataSet is dropped.
-            if ((this.kc != null)) {
+            // When GetNewDiagnosisCompleted is null the fetched DataSet is dropped.
+            if ((this.GetNewDiagnosisCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kc(this, new GetNewDiagnosisCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetNewDiagnosisCompleted(this, new GetNewDiagnosisCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -234,10 +234,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnInsertNewEmbryoDevelopmentOperationCompleted(object arg) {
-            // When kd is null, failures of the background insert go unreported.
-            if ((this.kd != null)) {
+            // When InsertNewEmbryoDevelopmentCompleted is null, failures of the background insert go unreported.
+            if ((this.InsertNewEmbryoDevelopmentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kd(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.InsertNewEmbryoDevelopmentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -263,10 +263,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetNewEmbryoDevelopmentOperationCompleted(object arg) {
-            // When ke is null the fetched records are dropped.
-            if ((this.ke != null)) {
+            // When GetNewEmbryoDevelopmentCompleted is null the fetched records are dropped.
+            if ((this.GetNewEmbryoDevelopmentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ke(this, new GetNewEmbryoDevelopmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetNewEmbryoDevelopmentCompleted(this, new GetNewEmbryoDevelopmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -371,10 +371,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnUpNewEmbryoDevelopmentOperationCompleted(object arg) {
-            // When kf is null, the update's error and cancellation state are never observed.
-            if ((this.kf != null)) {
+            // When UpNewEmbryoDevelopmentCompleted is null, the update's error and cancellation state are never observed.
+            if ((this.UpNewEmbryoDevelopmentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kf(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UpNewEmbryoDevelopmentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -439,11 +439,11 @@ namespace GarvaNex.abc {
         }
         
         private void OnInsertNewEmbryoEggdetailsOperationCompleted(object arg) {
-            // When kg is null the per-egg outcome is lost, so a caller cannot tell which egg
+            // When InsertNewEmbryoEggdetailsCompleted is null the per-egg outcome is lost, so a caller cannot tell which egg
             // failed.
-            if ((this.kg != null)) {
+            if ((this.InsertNewEmbryoEggdetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kg(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.InsertNewEmbryoEggdetailsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -468,9 +468,9 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetNewEmbryoEggdetailsOperationCompleted(object arg) {
-            if ((this.kh != null)) {
+            if ((this.GetNewEmbryoEggdetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kh(this, new GetNewEmbryoEggdetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetNewEmbryoEggdetailsCompleted(this, new GetNewEmbryoEggdetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -496,10 +496,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetNewEmbryoEggNoOperationCompleted(object arg) {
-            // When ki is null the egg number result is dropped.
-            if ((this.ki != null)) {
+            // When GetNewEmbryoEggNoCompleted is null the egg number result is dropped.
+            if ((this.GetNewEmbryoEggNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ki(this, new GetNewEmbryoEggNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetNewEmbryoEggNoCompleted(this, new GetNewEmbryoEggNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -528,10 +528,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnDeleteNewEmbryoEggdetailsOperationCompleted(object arg) {
-            // When kj is null the delete's outcome goes unseen.
-            if ((this.kj != null)) {
+            // When DeleteNewEmbryoEggdetailsCompleted is null the delete's outcome goes unseen.
+            if ((this.DeleteNewEmbryoEggdetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kj(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.DeleteNewEmbryoEggdetailsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -589,10 +589,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnUpNewEmbryoEggdetailsOperationCompleted(object arg) {
-            // When kk is null, update failures are never reported.
-            if ((this.kk != null)) {
+            // When UpNewEmbryoEggdetailsCompleted is null, update failures are never reported.
+            if ((this.UpNewEmbryoEggdetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kk(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UpNewEmbryoEggdetailsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

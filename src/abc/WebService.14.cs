@@ -74,13 +74,13 @@ namespace GarvaNex.abc {
         /// including any Error, and the caller gets no other signal that the save failed.
         /// </summary>
         private void OnInsertNewEmbryologySheetOperationCompleted(object arg) {
-            if ((this.kl != null)) {
+            if ((this.InsertNewEmbryologySheetCompleted != null)) {
                 // The cast holds because InvokeAsync always hands its completion callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // An insert returns no value, so only the error, the cancellation flag and the
                 // user state are passed on; Results is ignored.
-                this.kl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertNewEmbryologySheetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -121,11 +121,11 @@ namespace GarvaNex.abc {
         /// and any error are discarded.
         /// </summary>
         private void OnGetNewEmbryologySheetOperationCompleted(object arg) {
-            if ((this.km != null)) {
+            if ((this.GetNewEmbryologySheetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array is wrapped so that the handler can read the DataSet
                 // together with the error, cancellation and user state.
-                this.km(this, new GetNewEmbryologySheetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewEmbryologySheetCompleted(this, new GetNewEmbryologySheetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -234,9 +234,9 @@ namespace GarvaNex.abc {
         /// raised here, and only when a handler is attached.
         /// </summary>
         private void OnUpNewEmbryologySheetOperationCompleted(object arg) {
-            if ((this.kn != null)) {
+            if ((this.UpNewEmbryologySheetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpNewEmbryologySheetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -368,9 +368,9 @@ namespace GarvaNex.abc {
         /// Without a subscriber, errors from asynchronous inserts are lost.
         /// </summary>
         private void OnInsertNewEmbryologyTransOperationCompleted(object arg) {
-            if ((this.ko != null)) {
+            if ((this.InsertNewEmbryologyTransCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ko(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertNewEmbryologyTransCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace GarvaNex.abc {
         /// a handler is attached.
         /// </summary>
         private void OnDeleteNewEmbryologyTransOperationCompleted(object arg) {
-            if ((this.kp != null)) {
+            if ((this.DeleteNewEmbryologyTransCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteNewEmbryologyTransCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,10 +443,10 @@ namespace GarvaNex.abc {
         /// Results reach the caller only through a subscribed handler.
         /// </summary>
         private void OnGetNewEmbryologyTransOperationCompleted(object arg) {
-            if ((this.kq != null)) {
+            if ((this.GetNewEmbryologyTransCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The wrapper keeps the Results array so that the handler can read the DataSet.
-                this.kq(this, new GetNewEmbryologyTransCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewEmbryologyTransCompleted(this, new GetNewEmbryologyTransCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,10 +483,10 @@ namespace GarvaNex.abc {
         /// Without a handler, the fetched record and any error are discarded.
         /// </summary>
         private void OnGetNewEmbryologyTransDataSrNoOperationCompleted(object arg) {
-            if ((this.kr != null)) {
+            if ((this.GetNewEmbryologyTransDataSrNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The wrapper carries the DataSet from Results to the subscriber.
-                this.kr(this, new GetNewEmbryologyTransDataSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewEmbryologyTransDataSrNoCompleted(this, new GetNewEmbryologyTransDataSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -520,10 +520,10 @@ namespace GarvaNex.abc {
         /// The reply is delivered only when a handler is attached.
         /// </summary>
         private void OnGetNewEmbryologyTransSrNoOperationCompleted(object arg) {
-            if ((this.ks != null)) {
+            if ((this.GetNewEmbryologyTransSrNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are wrapped so that the subscriber can read the returned DataSet.
-                this.ks(this, new GetNewEmbryologyTransSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewEmbryologyTransSrNoCompleted(this, new GetNewEmbryologyTransSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -587,6 +587,69 @@ namespace GarvaNex.abc {
         public void UpNewEmbryologyTransAsync(string IPDNo, string NumbofAtt, string clinician, string trandate, string trantime, string embryologist, string witness, string sourceofembryo, string sourceofembryo1, string freshcycle, string thawcycle, string strawno, string dayoftran, string totembrytran, string transwith, string transwas, string transwas1, string mucouson, string mucouson1, string bloodon, string bloodon1, string embryoplac, string endothick, string premed, string posttranmed, string totnoembry1, string totno1, string totday1, string totcellstage1, string desc1, string totnoembry2, string totno2, string totday2, string totcellstage2, string desc2, string totnoembry3, string totno3, string totday3, string totcellstage3, string desc3, string totnoembry4, string totno4, string totday4, string totcellstage4, string desc4, string SearchDate, string MonthSearch, string SrNo) {
             // This overload forwards the same forty-eight values with a null user state.
             this.UpNewEmbryologyTransAsync(IPDNo, NumbofAtt, clinician, trandate, trantime, embryologist, witness, sourceofembryo, sourceofembryo1, freshcycle, thawcycle, strawno, dayoftran, totembrytran, transwith, transwas, transwas1, mucouson, mucouson1, bloodon, bloodon1, embryoplac, endothick, premed, posttranmed, totnoembry1, totno1, totday1, totcellstage1, desc1, totnoembry2, totno2, totday2, totcellstage2, desc2, totnoembry3, totno3, totday3, totcellstage3, desc3, totnoembry4, totno4, totday4, totcellstage4, desc4, SearchDate, MonthSearch, SrNo, null);
+        }
+        
+        /// <remarks/>
+        public void UpNewEmbryologyTransAsync(string IPDNo, string NumbofAtt, string clinician, string trandate, string trantime, string embryologist, string witness, string sourceofembryo, string sourceofembryo1, string freshcycle, string thawcycle, string strawno, string dayoftran, string totembrytran, string transwith, string transwas, string transwas1, string mucouson, string mucouson1, string bloodon, string bloodon1, string embryoplac, string endothick, string premed, string posttranmed, string totnoembry1, string totno1, string totday1, string totcellstage1, string desc1, string totnoembry2, string totno2, string totday2, string totcellstage2, string desc2, string totnoembry3, string totno3, string totday3, string totcellstage3, string desc3, string totnoembry4, string totno4, string totday4, string totcellstage4, string desc4, string SearchDate, string MonthSearch, string SrNo, object userState) {
+            if ((this.UpNewEmbryologyTransOperationCompleted == null)) {
+                this.UpNewEmbryologyTransOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpNewEmbryologyTransOperationCompleted);
+            }
+            this.InvokeAsync("UpNewEmbryologyTrans", new object[] {
+                        IPDNo,
+                        NumbofAtt,
+                        clinician,
+                        trandate,
+                        trantime,
+                        embryologist,
+                        witness,
+                        sourceofembryo,
+                        sourceofembryo1,
+                        freshcycle,
+                        thawcycle,
+                        strawno,
+                        dayoftran,
+                        totembrytran,
+                        transwith,
+                        transwas,
+                        transwas1,
+                        mucouson,
+                        mucouson1,
+                        bloodon,
+                        bloodon1,
+                        embryoplac,
+                        endothick,
+                        premed,
+                        posttranmed,
+                        totnoembry1,
+                        totno1,
+                        totday1,
+                        totcellstage1,
+                        desc1,
+                        totnoembry2,
+                        totno2,
+                        totday2,
+                        totcellstage2,
+                        desc2,
+                        totnoembry3,
+                        totno3,
+                        totday3,
+                        totcellstage3,
+                        desc3,
+                        totnoembry4,
+                        totno4,
+                        totday4,
+                        totcellstage4,
+                        desc4,
+                        SearchDate,
+                        MonthSearch,
+                        SrNo}, this.UpNewEmbryologyTransOperationCompleted, userState);
+        }
+        
+        private void OnUpNewEmbryologyTransOperationCompleted(object arg) {
+            if ((this.UpNewEmbryologyTransCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpNewEmbryologyTransCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -32,11 +32,11 @@ namespace GarvaNex.abc {
         private void OnGetNewEmbryoVitrificationOperationCompleted(object arg) {
             // When this field is null, the finished call is dropped without notice. That includes
             // any error it carried.
-            if ((this.lg != null)) {
+            if ((this.GetNewEmbryoVitrificationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through unread. A caller that reads the result while Error is
                 // set gets the failure raised from the event args rather than a DataSet.
-                this.lg(this, new GetNewEmbryoVitrificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewEmbryoVitrificationCompleted(this, new GetNewEmbryoVitrificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -80,9 +80,9 @@ namespace GarvaNex.abc {
         /// </summary>
         private void OnGetNewEmbryoVitrificationSrNoOperationCompleted(object arg) {
             // If this field is null, the completion and any error it carries are discarded.
-            if ((this.lh != null)) {
+            if ((this.GetNewEmbryoVitrificationSrNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lh(this, new GetNewEmbryoVitrificationSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewEmbryoVitrificationSrNoCompleted(this, new GetNewEmbryoVitrificationSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -125,9 +125,9 @@ namespace GarvaNex.abc {
         /// </summary>
         private void OnGetDetailsNewEmbryoVitrificationSrNoOperationCompleted(object arg) {
             // No notification is raised while this field is null.
-            if ((this.li != null)) {
+            if ((this.GetDetailsNewEmbryoVitrificationSrNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.li(this, new GetDetailsNewEmbryoVitrificationSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDetailsNewEmbryoVitrificationSrNoCompleted(this, new GetDetailsNewEmbryoVitrificationSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,9 +241,9 @@ namespace GarvaNex.abc {
         /// </summary>
         private void OnInsertNewIVFDataOperationCompleted(object arg) {
             // If this field is null, a failed insert goes unreported.
-            if ((this.lj != null)) {
+            if ((this.InsertNewIVFDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertNewIVFDataCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -352,9 +352,9 @@ namespace GarvaNex.abc {
         /// </summary>
         private void OnUpNewIVFDataOperationCompleted(object arg) {
             // Without a value in this field, both the outcome and any error are lost.
-            if ((this.lk != null)) {
+            if ((this.UpNewIVFDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpNewIVFDataCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,9 +389,9 @@ namespace GarvaNex.abc {
         /// </summary>
         private void OnGetNewIVFDataOperationCompleted(object arg) {
             // When this field is null, the fetched DataSet and any error are discarded.
-            if ((this.ll != null)) {
+            if ((this.GetNewIVFDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ll(this, new GetNewIVFDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewIVFDataCompleted(this, new GetNewIVFDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,9 +477,9 @@ namespace GarvaNex.abc {
         /// </summary>
         private void OnInsertNewMaleInvestigationOperationCompleted(object arg) {
             // A null field here means a failed insert raises nothing.
-            if ((this.lm != null)) {
+            if ((this.InsertNewMaleInvestigationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertNewMaleInvestigationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -514,9 +514,9 @@ namespace GarvaNex.abc {
         /// </summary>
         private void OnGetNewMaleInvestigationOperationCompleted(object arg) {
             // Completion is dropped when this field is null.
-            if ((this.ln != null)) {
+            if ((this.GetNewMaleInvestigationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ln(this, new GetNewMaleInvestigationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewMaleInvestigationCompleted(this, new GetNewMaleInvestigationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -596,9 +596,9 @@ namespace GarvaNex.abc {
         /// </summary>
         private void OnUpNewMaleInvestigationOperationCompleted(object arg) {
             // If this field is null, the outcome of the update is never surfaced.
-            if ((this.lo != null)) {
+            if ((this.UpNewMaleInvestigationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpNewMaleInvestigationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -651,9 +651,9 @@ namespace GarvaNex.abc {
         /// </summary>
         private void OnInsertNewOocyteDonorOperationCompleted(object arg) {
             // A null field here means errors from the donor insert are not reported.
-            if ((this.lp != null)) {
+            if ((this.InsertNewOocyteDonorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertNewOocyteDonorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

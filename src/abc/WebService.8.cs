@@ -45,16 +45,16 @@ namespace GarvaNex.abc {
         }
         
         /// <summary>
-        /// This runs once per finished call. When cw is null nothing is raised, so that call's
+        /// This runs once per finished call. When GetIPDMedTreatSrNoCompleted is null nothing is raised, so that call's
         /// result and any Error are dropped without notice.
         /// </summary>
         private void OnGetIPDMedTreatSrNoOperationCompleted(object arg) {
-            if ((this.cw != null)) {
+            if ((this.GetIPDMedTreatSrNoCompleted != null)) {
                 // Results, Error, Cancelled and UserState are all carried over, so a handler can
                 // tell a failed or cancelled call from a successful one and match it to its
                 // userState.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cw(this, new GetIPDMedTreatSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetIPDMedTreatSrNoCompleted(this, new GetIPDMedTreatSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -83,13 +83,13 @@ namespace GarvaNex.abc {
         }
         
         /// <summary>
-        /// As with the other completion methods, a null cx means the result and any Error of this
+        /// As with the other completion methods, a null GetIPDMedTreatDataSrNoCompleted means the result and any Error of this
         /// call are discarded.
         /// </summary>
         private void OnGetIPDMedTreatDataSrNoOperationCompleted(object arg) {
-            if ((this.cx != null)) {
+            if ((this.GetIPDMedTreatDataSrNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cx(this, new GetIPDMedTreatDataSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetIPDMedTreatDataSrNoCompleted(this, new GetIPDMedTreatDataSrNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -120,10 +120,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetIPDMedTreatDataActionIPDOperationCompleted(object arg) {
-            // When cy is null, the outcome of this call, including any error, is not passed on.
-            if ((this.cy != null)) {
+            // When GetIPDMedTreatDataActionIPDCompleted is null, the outcome of this call, including any error, is not passed on.
+            if ((this.GetIPDMedTreatDataActionIPDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cy(this, new GetIPDMedTreatDataActionIPDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetIPDMedTreatDataActionIPDCompleted(this, new GetIPDMedTreatDataActionIPDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -152,10 +152,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetIPDMedTreatDataIPDOperationCompleted(object arg) {
-            // When cz is null, this call's result and Error are discarded.
-            if ((this.cz != null)) {
+            // When GetIPDMedTreatDataIPDCompleted is null, this call's result and Error are discarded.
+            if ((this.GetIPDMedTreatDataIPDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cz(this, new GetIPDMedTreatDataIPDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetIPDMedTreatDataIPDCompleted(this, new GetIPDMedTreatDataIPDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,10 +184,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetProcedureListAdmitedINOperationCompleted(object arg) {
-            // When da is null, the completion is dropped, including any error from the service.
-            if ((this.da != null)) {
+            // When GetProcedureListAdmitedINCompleted is null, the completion is dropped, including any error from the service.
+            if ((this.GetProcedureListAdmitedINCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new GetProcedureListAdmitedINCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetProcedureListAdmitedINCompleted(this, new GetProcedureListAdmitedINCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,10 +216,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetOPDAdviceNameOperationCompleted(object arg) {
-            // When db is null, the returned DataTable and any Error are discarded.
-            if ((this.db != null)) {
+            // When GetOPDAdviceNameCompleted is null, the returned DataTable and any Error are discarded.
+            if ((this.GetOPDAdviceNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new GetOPDAdviceNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOPDAdviceNameCompleted(this, new GetOPDAdviceNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -248,10 +248,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetOPDAdviceIDOperationCompleted(object arg) {
-            // When dc is null, this call's outcome is not reported anywhere.
-            if ((this.dc != null)) {
+            // When GetOPDAdviceIDCompleted is null, this call's outcome is not reported anywhere.
+            if ((this.GetOPDAdviceIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new GetOPDAdviceIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOPDAdviceIDCompleted(this, new GetOPDAdviceIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -279,13 +279,13 @@ namespace GarvaNex.abc {
         }
         
         private void OnDeleteOPDAdviceOperationCompleted(object arg) {
-            // When dd is null, a failed delete goes unreported on the async path.
-            if ((this.dd != null)) {
+            // When DeleteOPDAdviceCompleted is null, a failed delete goes unreported on the async path.
+            if ((this.DeleteOPDAdviceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation returns nothing, so only the plain AsyncCompletedEventArgs is
                 // raised. A handler has no Result and learns of failure only through Error or
                 // Cancelled.
-                this.dd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteOPDAdviceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,10 +319,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnUpdateOPDAdviceOperationCompleted(object arg) {
-            // When de is null, a failed update goes unreported on the async path.
-            if ((this.de != null)) {
+            // When UpdateOPDAdviceCompleted is null, a failed update goes unreported on the async path.
+            if ((this.UpdateOPDAdviceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateOPDAdviceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,11 +443,11 @@ namespace GarvaNex.abc {
         }
         
         private void OnInsertInfertilityOperationCompleted(object arg) {
-            // When df is null, a failed insert is not reported, since the operation returns no
+            // When InsertInfertilityCompleted is null, a failed insert is not reported, since the operation returns no
             // value to inspect.
-            if ((this.df != null)) {
+            if ((this.InsertInfertilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.df(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertInfertilityCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -564,10 +564,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnUpdateInfertilityOperationCompleted(object arg) {
-            // When dg is null, a failed update of the record is not reported on the async path.
-            if ((this.dg != null)) {
+            // When UpdateInfertilityCompleted is null, a failed update of the record is not reported on the async path.
+            if ((this.UpdateInfertilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateInfertilityCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

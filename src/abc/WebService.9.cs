@@ -81,14 +81,14 @@ namespace GarvaNex.abc {
         /// InvokeCompletedEventArgs built by the base class. The cast depends on that.
         /// </summary>
         private void OnInsertInfertilityInvestiOperationCompleted(object arg) {
-            // When dh is null, nothing is raised and the completion is dropped. Any Error from the
+            // When InsertInfertilityInvestiCompleted is null, nothing is raised and the completion is dropped. Any Error from the
             // call is dropped with it, so a failed insert goes unnoticed.
-            if ((this.dh != null)) {
+            if ((this.InsertInfertilityInvestiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation returns no values. Only Error, Cancelled and UserState are
                 // forwarded, so a handler has to check Error before it treats the record as
                 // stored.
-                this.dh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertInfertilityInvestiCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,10 +204,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnUpdateInfertilityInvestiOperationCompleted(object arg) {
-            // With di null, a failed update is lost, just as a failed insert is lost with dh null.
-            if ((this.di != null)) {
+            // With UpdateInfertilityInvestiCompleted null, a failed update is lost, just as a failed insert is lost with InsertInfertilityInvestiCompleted null.
+            if ((this.UpdateInfertilityInvestiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateInfertilityInvestiCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -283,11 +283,11 @@ namespace GarvaNex.abc {
         }
         
         private void OnInsertObstericOperationCompleted(object arg) {
-            // When dj is null, the completion of an obstetric insert is dropped, including any
+            // When InsertObstericCompleted is null, the completion of an obstetric insert is dropped, including any
             // Error.
-            if ((this.dj != null)) {
+            if ((this.InsertObstericCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertObstericCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,11 +363,11 @@ namespace GarvaNex.abc {
         }
         
         private void OnUpdateObstericOperationCompleted(object arg) {
-            // When dk is null, the completion of an obstetric update is dropped, including any
+            // When UpdateObstericCompleted is null, the completion of an obstetric update is dropped, including any
             // Error.
-            if ((this.dk != null)) {
+            if ((this.UpdateObstericCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateObstericCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -409,11 +409,11 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetOPDPatientOperationCompleted(object arg) {
-            if ((this.dl != null)) {
+            if ((this.GetOPDPatientCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The whole Results array is handed to the typed arguments, and the DataSet is
-                // read from there. If dl is null, the list and any error are discarded.
-                this.dl(this, new GetOPDPatientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // read from there. If GetOPDPatientCompleted is null, the list and any error are discarded.
+                this.GetOPDPatientCompleted(this, new GetOPDPatientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -442,9 +442,9 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetAutoMedicineNameOperationCompleted(object arg) {
-            if ((this.dm != null)) {
+            if ((this.GetAutoMedicineNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new GetAutoMedicineNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAutoMedicineNameCompleted(this, new GetAutoMedicineNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,10 +471,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetDrListDropdownOperationCompleted(object arg) {
-            // When dn is null, the doctor list and any error are discarded.
-            if ((this.dn != null)) {
+            // When GetDrListDropdownCompleted is null, the doctor list and any error are discarded.
+            if ((this.GetDrListDropdownCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new GetDrListDropdownCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDrListDropdownCompleted(this, new GetDrListDropdownCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -499,10 +499,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetDoctorNameListOperationCompleted(object arg) {
-            // When dp is null, the result is discarded and nothing is raised.
-            if ((this.dp != null)) {
+            // When GetDoctorNameListCompleted is null, the result is discarded and nothing is raised.
+            if ((this.GetDoctorNameListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dp(this, new GetDoctorNameListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDoctorNameListCompleted(this, new GetDoctorNameListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -527,10 +527,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetAllDoctorNameOperationCompleted(object arg) {
-            // When dq is null, the result is discarded and nothing is raised.
-            if ((this.dq != null)) {
+            // When GetAllDoctorNameCompleted is null, the result is discarded and nothing is raised.
+            if ((this.GetAllDoctorNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new GetAllDoctorNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllDoctorNameCompleted(this, new GetAllDoctorNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -561,10 +561,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnGetDoctorNameIDOperationCompleted(object arg) {
-            // When dr is null, the lookup result for the given ID is discarded.
-            if ((this.dr != null)) {
+            // When GetDoctorNameIDCompleted is null, the lookup result for the given ID is discarded.
+            if ((this.GetDoctorNameIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dr(this, new GetDoctorNameIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDoctorNameIDCompleted(this, new GetDoctorNameIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -602,10 +602,10 @@ namespace GarvaNex.abc {
         }
         
         private void OnInsertDoctorNameOperationCompleted(object arg) {
-            // When ds is null, a failed doctor insert is not reported anywhere.
-            if ((this.ds != null)) {
+            // When InsertDoctorNameCompleted is null, a failed doctor insert is not reported anywhere.
+            if ((this.InsertDoctorNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ds(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertDoctorNameCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
