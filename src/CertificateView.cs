@@ -46,7 +46,7 @@ namespace GarvaNex
 
         }
 
-        private static void SetParameter(CrystalDecisions.CrystalReports.Engine.ReportDocument report, string name, string value)
+        internal static void SetParameter(CrystalDecisions.CrystalReports.Engine.ReportDocument report, string name, string value)
         {
             CrystalDecisions.CrystalReports.Engine.ParameterFieldDefinition field = report.DataDefinition.ParameterFields[name];
             CrystalDecisions.Shared.ParameterValues values = field.CurrentValues;

@@ -116,24 +116,24 @@ namespace GarvaNex
                 {
                     u = GetLakh((Right(mynumber, 7)));
                     string l = (GetDigit(Left(Right(mynumber, 8), 1)));
-                    mytexts = l + " लाख " + u;
+                    mytexts = l + " कोटी " + u;
                     result = mytexts;
                 }
                 else if (Left(Right(mynumber, 10), 1) == "0")
                 {
-                    // "0120500000": the ten-lakh digit is 0, so the result is GetTens("01") कोटी
+                    // "0120500000": the ten-lakh digit is 0, so the result is GetTens("12") कोटी
                     // GetLakh("500000").
                     if (testdigit == 0)
                     {
                         u = GetLakh((Right(mynumber, 6)));
-                        string l = GetTens(Left(mynumber, 2));
+                        string l = GetTens(Left(Right(mynumber, 9), 2));
                         mytexts = l + " कोटी " + u;
                         result = mytexts;
                     }
                     else
                     {
                         u = GetLakh((Right(mynumber, 7)));
-                        string l = GetTens(Left(mynumber, 2));
+                        string l = GetTens(Left(Right(mynumber, 9), 2));
                         mytexts = l + " कोटी " + u;
                         result = mytexts;
                     }
@@ -202,7 +202,7 @@ namespace GarvaNex
                 {
                     u = GetLakh((Right(mynumber, 7)));
                     string l = (GetDigit(Left(Right(mynumber, 8), 1)));
-                    mytexts = l + "लाख " + u;
+                    mytexts = l + "कोटी " + u;
                     result = mytexts;
                 }
 

@@ -44,7 +44,7 @@ namespace GarvaNex
 
         private void btnEDIT_Click(object sender, EventArgs e)
         {
-            UpObstetricUltrasound form = new UpObstetricUltrasound(this.opdno1);
+            UpObsteric form = new UpObsteric(this.opdno1);
             form.MdiParent = base.MdiParent;
             form.Show();
             // The viewer is hidden, not closed. The editor shares its MDI parent.

@@ -147,7 +147,7 @@ namespace GarvaNex
         {
             UpdatedData();
             System.Threading.Thread.Sleep(1000);
-            ObseteriFirstViewer de = new ObseteriFirstViewer(this.lblOPDNo.Text);
+            ObseteriUltrasoundView de = new ObseteriUltrasoundView(this.lblOPDNo.Text);
             // The viewer shares this form's MDI parent, so it opens inside the same main window.
             de.MdiParent = this.MdiParent;
             de.Show();

@@ -1,0 +1,95 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Shared;
+using CrystalDecisions.Windows.Forms;
+using Xunit;
+
+namespace GarvaNex.Tests
+{
+    public class ReportTests
+    {
+        private readonly TestDatabase db = new TestDatabase();
+
+        private static ReportDocument Report(Form view, out string formula)
+        {
+            CrystalReportViewer viewer = Ui.Find<CrystalReportViewer>(view, "crystalReportViewer1");
+            formula = viewer.SelectionFormula;
+            return (ReportDocument)viewer.ReportSource;
+        }
+
+        private static object Parameter(ReportDocument report, string name)
+        {
+            return ((ParameterDiscreteValue)report.DataDefinition.ParameterFields[name].CurrentValues.Single()).Value;
+        }
+
+        [Fact]
+        public void CertificateTakesItsParametersAndFormulaFromItsInputs()
+        {
+            db.Execute("INSERT INTO PatientDetails (OPDNo, PtName, Diagno) VALUES (5, 'Asha', 'Anaemia')");
+            MainForm main = Ui.Main();
+            Ui.Find<DateTimePicker>(main, "dtpRestFrom").Value = new DateTime(2026, 12, 1);
+            Ui.Find<DateTimePicker>(main, "dtpRestTo").Value = new DateTime(2026, 12, 7);
+            Ui.Menu(main, "certificateToolStripMenuItem", "5");
+
+            ReportDocument report = Report(Ui.Child<CertificateView>(main), out string formula);
+            Assert.Equal("{PatientDetails.OPDNo}=5", formula);
+            Assert.Equal("01-12-2026", Parameter(report, "resfro"));
+            Assert.Equal("07-12-2026", Parameter(report, "resto"));
+            Assert.Equal("Asha", Parameter(report, "ptna"));
+            Assert.Equal("Anaemia", Parameter(report, "diag"));
+            Assert.Equal(db.File, ((Table)report.Database.Tables.Cast<Table>().Single()).LogOnInfo.ConnectionInfo.DatabaseName);
+
+            // An OPD number that is not a number selects nothing rather than breaking the formula.
+            Report(new CertificateView("5 or 1=1", "", "", "", ""), out formula);
+            Assert.Equal("{PatientDetails.OPDNo}=-1", formula);
+            main.Close();
+        }
+
+        [Fact]
+        public void UltrasoundEnteredThenEditedIsWhatUpObstericLoadsBack()
+        {
+            db.Execute("INSERT INTO PatientDetails (OPDNo, PtName) VALUES (8, 'Meena')");
+            MainForm main = Ui.Main();
+            Ui.Menu(main, "obstetricEntryToolStripMenuItem", "8");
+            UpObsteric entry = Ui.Child<UpObsteric>(main);
+            Assert.Equal("Meena", Ui.Find<Label>(entry, "lblPatientName").Text);
+            Ui.Type(entry, "txtDisBPD", "32w");
+            Ui.Type(entry, "txtRemark", "normal");
+            Ui.Click(entry, "btnSubmit");
+            Report(Ui.Child<ObseteriUltrasoundView>(main), out string formula);
+            Assert.Equal("{PatientDetails.OPDNo}=8", formula);
+
+            Ui.Menu(main, "obstetricEntryToolStripMenuItem", "8");
+            UpObsteric edit = Ui.Child<UpObsteric>(main);
+            Assert.Equal("32w", Ui.Find<TextBox>(edit, "txtDisBPD").Text);
+            Ui.Type(edit, "txtRemark", "breech");
+            Ui.Click(edit, "btnSubmit");
+
+            Ui.Click(Ui.Child<ObseteriUltrasoundView>(main), "btnEDIT");
+            UpObsteric loaded = Ui.Child<UpObsteric>(main);
+            Assert.Equal("32w", Ui.Find<TextBox>(loaded, "txtDisBPD").Text);
+            Assert.Equal("breech", Ui.Find<TextBox>(loaded, "txtRemark").Text);
+            Assert.Equal(1, db.Query("SELECT * FROM Obsteric").Rows.Count);
+            main.Close();
+        }
+
+        [Fact]
+        public void InfertilityListShowsTheDaysPatientsAndThenThoseWhoseNameMatches()
+        {
+            string today = DateTime.Today.ToString("yyyyMMdd");
+            db.Execute("INSERT INTO Infertility (OPDNo, PtName, SearchDate) VALUES ('1', 'Asha Patil', ?), ('2', 'Meena More', ?), ('3', 'Asha Jadhav', 20250101)", today, today);
+            MainForm main = Ui.Main();
+            Ui.Menu(main, "infertilityListToolStripMenuItem");
+            InfertilityPatientList list = Ui.Child<InfertilityPatientList>(main);
+            Assert.Equal("Infertility", GlobalClass.Proced);
+            ListBox names = Ui.Find<ListBox>(list, "lstEmpName");
+            Assert.Equal(new[] { "Meena More", "Asha Patil" }, names.Items.Cast<object>().Select(names.GetItemText));
+
+            Ui.Type(list, "txtSearch", "asha");
+            Assert.Equal(new[] { "Asha Jadhav", "Asha Patil" }, names.Items.Cast<object>().Select(names.GetItemText));
+            main.Close();
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System.Linq;
+using System.Windows.Forms;
+
+namespace GarvaNex.Tests
+{
+    /// <summary>
+    /// Reaches a shown form's controls, menu items and MDI children by name, as a user would.
+    /// </summary>
+    public static class Ui
+    {
+        public static MainForm Main()
+        {
+            MainForm main = new MainForm();
+            main.Show();
+            return main;
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        public static void Type(Control parent, string name, string text)
+        {
+            Find<Control>(parent, name).Text = text;
+        }
+
+        public static void Menu(Form main, string item, string opdno = null)
+        {
+            if (opdno != null)
+                Type(main, "txtOPDNo", opdno);
+            main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Single(m => m.Name == item).PerformClick();
+        }
+
+        public static void Click(Control parent, string button)
+        {
+            Find<Button>(parent, button).PerformClick();
+        }
+
+        /// <summary>
+        /// The newest MDI child of type T that is visible.
+        /// </summary>
+        public static T Child<T>(Form main) where T : Form
+        {
+            return main.MdiChildren.OfType<T>().Last(f => f.Visible);
+        }
+    }
+}
