@@ -104,6 +104,7 @@ namespace GarvaNex
 
         private void btnNormalSection_Click(object sender, EventArgs e)
         {
+            this.Hide();
         }
 
         private void ExaminationMaster_Load(object sender, EventArgs e)

@@ -29,6 +29,9 @@ namespace GarvaNex
         private void InitializeComponent()
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.mastersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.complaintMasterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.examinationMasterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.opdToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.certificateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ultrasoundToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -50,6 +53,7 @@ namespace GarvaNex
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mastersToolStripMenuItem,
             this.opdToolStripMenuItem,
             this.ultrasoundToolStripMenuItem,
             this.infertilityToolStripMenuItem});
@@ -57,6 +61,26 @@ namespace GarvaNex
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1184, 24);
             this.menuStrip1.TabIndex = 0;
+            // 
+            // mastersToolStripMenuItem
+            // 
+            this.mastersToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.complaintMasterToolStripMenuItem,
+            this.examinationMasterToolStripMenuItem});
+            this.mastersToolStripMenuItem.Name = "mastersToolStripMenuItem";
+            this.mastersToolStripMenuItem.Text = "Masters";
+            // 
+            // complaintMasterToolStripMenuItem
+            // 
+            this.complaintMasterToolStripMenuItem.Name = "complaintMasterToolStripMenuItem";
+            this.complaintMasterToolStripMenuItem.Text = "Complaint Master";
+            this.complaintMasterToolStripMenuItem.Click += new System.EventHandler(this.complaintMasterToolStripMenuItem_Click);
+            // 
+            // examinationMasterToolStripMenuItem
+            // 
+            this.examinationMasterToolStripMenuItem.Name = "examinationMasterToolStripMenuItem";
+            this.examinationMasterToolStripMenuItem.Text = "Examination Master";
+            this.examinationMasterToolStripMenuItem.Click += new System.EventHandler(this.examinationMasterToolStripMenuItem_Click);
             // 
             // opdToolStripMenuItem
             // 
@@ -184,6 +208,9 @@ namespace GarvaNex
         #endregion
 
         private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem mastersToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem complaintMasterToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem examinationMasterToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem opdToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem certificateToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ultrasoundToolStripMenuItem;

@@ -60,6 +60,16 @@ namespace GarvaNex
             return ds.Tables["PatientDetails"].Rows[0];
         }
 
+        private void complaintMasterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new ComplaintMaster());
+        }
+
+        private void examinationMasterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new ExaminationMaster());
+        }
+
         private void obstetricEntryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string opdno = OPDNo();
