@@ -32,6 +32,7 @@ namespace GarvaNex
             this.mastersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.complaintMasterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.examinationMasterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.prescriptionMasterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.opdToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.certificateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ultrasoundToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -66,7 +67,8 @@ namespace GarvaNex
             // 
             this.mastersToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.complaintMasterToolStripMenuItem,
-            this.examinationMasterToolStripMenuItem});
+            this.examinationMasterToolStripMenuItem,
+            this.prescriptionMasterToolStripMenuItem});
             this.mastersToolStripMenuItem.Name = "mastersToolStripMenuItem";
             this.mastersToolStripMenuItem.Text = "Masters";
             // 
@@ -81,6 +83,12 @@ namespace GarvaNex
             this.examinationMasterToolStripMenuItem.Name = "examinationMasterToolStripMenuItem";
             this.examinationMasterToolStripMenuItem.Text = "Examination Master";
             this.examinationMasterToolStripMenuItem.Click += new System.EventHandler(this.examinationMasterToolStripMenuItem_Click);
+            // 
+            // prescriptionMasterToolStripMenuItem
+            // 
+            this.prescriptionMasterToolStripMenuItem.Name = "prescriptionMasterToolStripMenuItem";
+            this.prescriptionMasterToolStripMenuItem.Text = "Prescription Master";
+            this.prescriptionMasterToolStripMenuItem.Click += new System.EventHandler(this.prescriptionMasterToolStripMenuItem_Click);
             // 
             // opdToolStripMenuItem
             // 
@@ -211,6 +219,7 @@ namespace GarvaNex
         private System.Windows.Forms.ToolStripMenuItem mastersToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem complaintMasterToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem examinationMasterToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem prescriptionMasterToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem opdToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem certificateToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ultrasoundToolStripMenuItem;

@@ -70,6 +70,11 @@ namespace GarvaNex
             ShowChild(new ExaminationMaster());
         }
 
+        private void prescriptionMasterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new PrescriptionMaster());
+        }
+
         private void obstetricEntryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string opdno = OPDNo();

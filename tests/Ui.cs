@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace GarvaNex.Tests
@@ -35,6 +36,32 @@ namespace GarvaNex.Tests
         public static void Click(Control parent, string button)
         {
             Find<Button>(parent, button).PerformClick();
+        }
+
+        /// <summary>
+        /// Raises the control's KeyDown as a key press does.
+        /// </summary>
+        public static void Press(Control parent, string name, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(parent, name), new object[] { new KeyEventArgs(key) });
+        }
+
+        /// <summary>
+        /// Clicks the named button of the next message box once it shows.
+        /// </summary>
+        public static void Answer(string button)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (box != null)
+                {
+                    timer.Dispose();
+                    box.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+                }
+            };
+            timer.Start();
         }
 
         /// <summary>
