@@ -34,6 +34,8 @@ namespace GarvaNex
             this.examinationMasterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.prescriptionMasterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.opdToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.newVisitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.historyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.certificateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ultrasoundToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.obstetricEntryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -93,9 +95,23 @@ namespace GarvaNex
             // opdToolStripMenuItem
             // 
             this.opdToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.newVisitToolStripMenuItem,
+            this.historyToolStripMenuItem,
             this.certificateToolStripMenuItem});
             this.opdToolStripMenuItem.Name = "opdToolStripMenuItem";
             this.opdToolStripMenuItem.Text = "OPD";
+            // 
+            // newVisitToolStripMenuItem
+            // 
+            this.newVisitToolStripMenuItem.Name = "newVisitToolStripMenuItem";
+            this.newVisitToolStripMenuItem.Text = "New OPD Visit";
+            this.newVisitToolStripMenuItem.Click += new System.EventHandler(this.newVisitToolStripMenuItem_Click);
+            // 
+            // historyToolStripMenuItem
+            // 
+            this.historyToolStripMenuItem.Name = "historyToolStripMenuItem";
+            this.historyToolStripMenuItem.Text = "Patient History";
+            this.historyToolStripMenuItem.Click += new System.EventHandler(this.historyToolStripMenuItem_Click);
             // 
             // certificateToolStripMenuItem
             // 
@@ -221,6 +237,8 @@ namespace GarvaNex
         private System.Windows.Forms.ToolStripMenuItem examinationMasterToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem prescriptionMasterToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem opdToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem newVisitToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem historyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem certificateToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ultrasoundToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem obstetricEntryToolStripMenuItem;

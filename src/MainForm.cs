@@ -101,6 +101,19 @@ namespace GarvaNex
                 ShowChild(new ObseteriUltrasoundView(opdno));
         }
 
+        private void newVisitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            GlobalClass.Proced = "OPD";
+            ShowChild(new PatientProcess());
+        }
+
+        private void historyToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string opdno = OPDNo();
+            if (opdno != null)
+                ShowChild(new PatientHistoryView(opdno));
+        }
+
         private void certificateToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DataRow patient = PatientRow();
