@@ -36,10 +36,12 @@ namespace GarvaNex
             this.opdToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newVisitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.historyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.otherChargesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.certificateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ultrasoundToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.obstetricEntryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.obstetricReportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pelvicScanToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.infertilityToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.infertilityListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.panel1 = new System.Windows.Forms.Panel();
@@ -97,6 +99,7 @@ namespace GarvaNex
             this.opdToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.newVisitToolStripMenuItem,
             this.historyToolStripMenuItem,
+            this.otherChargesToolStripMenuItem,
             this.certificateToolStripMenuItem});
             this.opdToolStripMenuItem.Name = "opdToolStripMenuItem";
             this.opdToolStripMenuItem.Text = "OPD";
@@ -113,6 +116,12 @@ namespace GarvaNex
             this.historyToolStripMenuItem.Text = "Patient History";
             this.historyToolStripMenuItem.Click += new System.EventHandler(this.historyToolStripMenuItem_Click);
             // 
+            // otherChargesToolStripMenuItem
+            // 
+            this.otherChargesToolStripMenuItem.Name = "otherChargesToolStripMenuItem";
+            this.otherChargesToolStripMenuItem.Text = "Other Charges";
+            this.otherChargesToolStripMenuItem.Click += new System.EventHandler(this.otherChargesToolStripMenuItem_Click);
+            // 
             // certificateToolStripMenuItem
             // 
             this.certificateToolStripMenuItem.Name = "certificateToolStripMenuItem";
@@ -123,7 +132,8 @@ namespace GarvaNex
             // 
             this.ultrasoundToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.obstetricEntryToolStripMenuItem,
-            this.obstetricReportToolStripMenuItem});
+            this.obstetricReportToolStripMenuItem,
+            this.pelvicScanToolStripMenuItem});
             this.ultrasoundToolStripMenuItem.Name = "ultrasoundToolStripMenuItem";
             this.ultrasoundToolStripMenuItem.Text = "Ultrasound";
             // 
@@ -138,6 +148,12 @@ namespace GarvaNex
             this.obstetricReportToolStripMenuItem.Name = "obstetricReportToolStripMenuItem";
             this.obstetricReportToolStripMenuItem.Text = "Obstetric Ultrasound Report";
             this.obstetricReportToolStripMenuItem.Click += new System.EventHandler(this.obstetricReportToolStripMenuItem_Click);
+            // 
+            // pelvicScanToolStripMenuItem
+            // 
+            this.pelvicScanToolStripMenuItem.Name = "pelvicScanToolStripMenuItem";
+            this.pelvicScanToolStripMenuItem.Text = "Pelvic Scan Entry";
+            this.pelvicScanToolStripMenuItem.Click += new System.EventHandler(this.pelvicScanToolStripMenuItem_Click);
             // 
             // infertilityToolStripMenuItem
             // 
@@ -239,10 +255,12 @@ namespace GarvaNex
         private System.Windows.Forms.ToolStripMenuItem opdToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem newVisitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem historyToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem otherChargesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem certificateToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ultrasoundToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem obstetricEntryToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem obstetricReportToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem pelvicScanToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem infertilityToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem infertilityListToolStripMenuItem;
         private System.Windows.Forms.Panel panel1;

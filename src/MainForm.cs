@@ -121,6 +121,20 @@ namespace GarvaNex
                 ShowChild(new CertificateView(txtOPDNo.Text, dtpRestFrom.Text, dtpRestTo.Text, patient["PtName"].ToString(), patient["Diagno"].ToString()));
         }
 
+        private void pelvicScanToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string opdno = OPDNo();
+            if (opdno != null)
+                ShowChild(new PelvicScan(opdno));
+        }
+
+        private void otherChargesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DataRow patient = PatientRow();
+            if (patient != null)
+                ShowChild(new OtherCharges(txtOPDNo.Text, patient["PtName"].ToString(), patient["MobileNo"].ToString(), patient["Address"].ToString(), patient["UHIDNo"].ToString()));
+        }
+
         private void infertilityListToolStripMenuItem_Click(object sender, EventArgs e)
         {
             GlobalClass.Proced = "Infertility";
