@@ -16,8 +16,9 @@ namespace GarvaNex.Tests
         {
             string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/WebService/bin/Debug/net48/WebServiceStandIn.exe"));
             process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            // It prints its first line once it listens.
-            process.StandardOutput.ReadLine();
+            // It prints its first line once it listens, and exits when the address is taken.
+            if (process.StandardOutput.ReadLine() == null)
+                throw new InvalidOperationException("The web-service stand-in did not start: is another one listening on its address?");
             process.StandardOutput.ReadToEndAsync();
         }
 

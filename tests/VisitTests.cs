@@ -16,7 +16,11 @@ namespace GarvaNex.Tests
         private static void Enter(MainForm main, string name, string edd)
         {
             Ui.Menu(main, "newVisitToolStripMenuItem");
-            PatientProcess entry = Ui.Child<PatientProcess>(main);
+            Save(Ui.Child<PatientProcess>(main), name, edd);
+        }
+
+        private static void Save(PatientProcess entry, string name, string edd)
+        {
             Ui.Find<DateTimePicker>(entry, "dtpDOA").Value = new DateTime(2026, 12, 14);
             Ui.Type(entry, "txtPtName", name);
             Ui.Type(entry, "txtPtAge", "28");
@@ -39,7 +43,8 @@ namespace GarvaNex.Tests
             Enter(main, "Asha", "");
             Assert.Equal("OPD", GlobalClass.Proced);
             Assert.Equal("{PatientDetails.OPDNo}=1", Formula(main));
-            Enter(main, "Meena", "");
+            Ui.Click(Ui.Child<PatientHistoryView>(main), "btnExit");
+            Save(Ui.Child<PatientProcess>(main), "Meena", "");
             Assert.Equal("{PatientDetails.OPDNo}=2", Formula(main));
 
             DataRow visit = db.Query("SELECT * FROM PatientDetails WHERE OPDNo = 2").Rows[0];
