@@ -3,9 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using CrystalDecisions.Windows.Forms;
 using Xunit;
 
 namespace GarvaNex.Tests
@@ -33,8 +30,7 @@ namespace GarvaNex.Tests
                     Ui.Click(charges, "btnSubmit");
                 }
 
-                ReportDocument receipt = (ReportDocument)Ui.Find<CrystalReportViewer>(Ui.Child<OtherReceiptViewer>(main), "crystalReportViewer1").ReportSource;
-                string words = (string)((ParameterDiscreteValue)receipt.DataDefinition.ParameterFields["amtword"].CurrentValues.Single()).Value;
+                string words = (string)Ui.Parameter(Ui.Child<OtherReceiptViewer>(main), "amtword");
                 Assert.Equal("तीनशे फक्त.", Regex.Replace(words.Trim(), @"\s+", " "));
                 Assert.Equal("2", new abc.WebService().GetRecpNo().Tables["OtherBilling"].Rows[0][0].ToString());
                 Assert.Equal(new[] { "1 4 U-4 SONOGRAPHY 1250 14-12-2026 20261214 202612 Asha Pune 98220", "2 4 U-4 IUI 300 14-12-2026 20261214 202612 Asha Pune 98220" },

@@ -1,9 +1,6 @@
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using CrystalDecisions.Windows.Forms;
 using Xunit;
 
 namespace GarvaNex.Tests
@@ -148,12 +145,11 @@ namespace GarvaNex.Tests
                 MainForm main = Ui.Main();
                 GlobalClass.Proced = "OPD";
                 Ui.Click(Visit(main), "button1");
-                ReportDocument report = (ReportDocument)Ui.Find<CrystalReportViewer>(Ui.Child<PrescriptionFormViewer>(main), "crystalReportViewer1").ReportSource;
-                Assert.Equal("OPD", ((ParameterDiscreteValue)report.DataDefinition.ParameterFields["proced"].CurrentValues.Single()).Value);
+                Assert.Equal("OPD", Ui.Parameter(Ui.Child<PrescriptionFormViewer>(main), "proced"));
 
                 GlobalClass.Proced = "Infertility";
                 Ui.Click(Visit(main), "button1");
-                Assert.Equal("{Infertility.OPDNo}='3'", Ui.Find<CrystalReportViewer>(Ui.Child<InfertilityView>(main), "crystalReportViewer1").SelectionFormula);
+                Assert.Equal("{Infertility.OPDNo}='3'", Ui.Formula(Ui.Child<InfertilityView>(main)));
                 main.Close();
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 using Xunit;
 
@@ -11,18 +10,6 @@ namespace GarvaNex.Tests
     public class ReportTests
     {
         private readonly TestDatabase db = new TestDatabase();
-
-        private static ReportDocument Report(Form view, out string formula)
-        {
-            CrystalReportViewer viewer = Ui.Find<CrystalReportViewer>(view, "crystalReportViewer1");
-            formula = viewer.SelectionFormula;
-            return (ReportDocument)viewer.ReportSource;
-        }
-
-        private static object Parameter(ReportDocument report, string name)
-        {
-            return ((ParameterDiscreteValue)report.DataDefinition.ParameterFields[name].CurrentValues.Single()).Value;
-        }
 
         [Fact]
         public void CertificateTakesItsParametersAndFormulaFromItsInputs()
@@ -33,17 +20,17 @@ namespace GarvaNex.Tests
             Ui.Find<DateTimePicker>(main, "dtpRestTo").Value = new DateTime(2026, 12, 7);
             Ui.Menu(main, "certificateToolStripMenuItem", "5");
 
-            ReportDocument report = Report(Ui.Child<CertificateView>(main), out string formula);
-            Assert.Equal("{PatientDetails.OPDNo}=5", formula);
-            Assert.Equal("01-12-2026", Parameter(report, "resfro"));
-            Assert.Equal("07-12-2026", Parameter(report, "resto"));
-            Assert.Equal("Asha", Parameter(report, "ptna"));
-            Assert.Equal("Anaemia", Parameter(report, "diag"));
-            Assert.Equal(db.File, ((Table)report.Database.Tables.Cast<Table>().Single()).LogOnInfo.ConnectionInfo.DatabaseName);
+            CertificateView certificate = Ui.Child<CertificateView>(main);
+            Assert.Equal("{PatientDetails.OPDNo}=5", Ui.Formula(certificate));
+            Assert.Equal("01-12-2026", Ui.Parameter(certificate, "resfro"));
+            Assert.Equal("07-12-2026", Ui.Parameter(certificate, "resto"));
+            Assert.Equal("Asha", Ui.Parameter(certificate, "ptna"));
+            Assert.Equal("Anaemia", Ui.Parameter(certificate, "diag"));
+            ReportDocument report = (ReportDocument)Ui.Find<CrystalReportViewer>(certificate, "crystalReportViewer1").ReportSource;
+            Assert.Equal(db.File, report.Database.Tables.Cast<Table>().Single().LogOnInfo.ConnectionInfo.DatabaseName);
 
             // An OPD number that is not a number selects nothing rather than breaking the formula.
-            Report(new CertificateView("5 or 1=1", "", "", "", ""), out formula);
-            Assert.Equal("{PatientDetails.OPDNo}=-1", formula);
+            Assert.Equal("{PatientDetails.OPDNo}=-1", Ui.Formula(new CertificateView("5 or 1=1", "", "", "", "")));
             main.Close();
         }
 
@@ -58,8 +45,7 @@ namespace GarvaNex.Tests
             Ui.Type(entry, "txtDisBPD", "32w");
             Ui.Type(entry, "txtRemark", "normal");
             Ui.Click(entry, "btnSubmit");
-            Report(Ui.Child<ObseteriUltrasoundView>(main), out string formula);
-            Assert.Equal("{PatientDetails.OPDNo}=8", formula);
+            Assert.Equal("{PatientDetails.OPDNo}=8", Ui.Formula(Ui.Child<ObseteriUltrasoundView>(main)));
 
             Ui.Menu(main, "obstetricEntryToolStripMenuItem", "8");
             UpObsteric edit = Ui.Child<UpObsteric>(main);

@@ -1,6 +1,9 @@
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Shared;
+using CrystalDecisions.Windows.Forms;
 
 namespace GarvaNex.Tests
 {
@@ -62,6 +65,23 @@ namespace GarvaNex.Tests
                 }
             };
             timer.Start();
+        }
+
+        /// <summary>
+        /// The viewer's selection formula.
+        /// </summary>
+        public static string Formula(Form view)
+        {
+            return Find<CrystalReportViewer>(view, "crystalReportViewer1").SelectionFormula;
+        }
+
+        /// <summary>
+        /// The value the viewer's report holds for a parameter.
+        /// </summary>
+        public static object Parameter(Form view, string name)
+        {
+            ReportDocument report = (ReportDocument)Find<CrystalReportViewer>(view, "crystalReportViewer1").ReportSource;
+            return ((ParameterDiscreteValue)report.DataDefinition.ParameterFields[name].CurrentValues.Single()).Value;
         }
 
         /// <summary>

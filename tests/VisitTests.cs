@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
 using Xunit;
 
 namespace GarvaNex.Tests
@@ -31,21 +30,16 @@ namespace GarvaNex.Tests
             Ui.Click(entry, "btnSubmit");
         }
 
-        private static string Formula(MainForm main)
-        {
-            return Ui.Find<CrystalReportViewer>(Ui.Child<PatientHistoryView>(main), "crystalReportViewer1").SelectionFormula;
-        }
-
         [Fact]
         public void VisitIsSavedUnderTheNextOpdNumberWithItsSearchDates()
         {
             MainForm main = Ui.Main();
             Enter(main, "Asha", "");
             Assert.Equal("OPD", GlobalClass.Proced);
-            Assert.Equal("{PatientDetails.OPDNo}=1", Formula(main));
+            Assert.Equal("{PatientDetails.OPDNo}=1", Ui.Formula(Ui.Child<PatientHistoryView>(main)));
             Ui.Click(Ui.Child<PatientHistoryView>(main), "btnExit");
             Save(Ui.Child<PatientProcess>(main), "Meena", "");
-            Assert.Equal("{PatientDetails.OPDNo}=2", Formula(main));
+            Assert.Equal("{PatientDetails.OPDNo}=2", Ui.Formula(Ui.Child<PatientHistoryView>(main)));
 
             DataRow visit = db.Query("SELECT * FROM PatientDetails WHERE OPDNo = 2").Rows[0];
             Assert.Equal("Meena", visit["PtName"]);
@@ -72,7 +66,7 @@ namespace GarvaNex.Tests
             Ui.Type(edit, "txtWeight", "56");
             Ui.Click(edit, "btnSubmit");
 
-            Assert.Equal("{PatientDetails.OPDNo}=1", Formula(main));
+            Assert.Equal("{PatientDetails.OPDNo}=1", Ui.Formula(Ui.Child<PatientHistoryView>(main)));
             DataRow visit = db.Query("SELECT * FROM PatientDetails").Rows[0];
             Assert.Equal("56", visit["weight"]);
             Assert.Equal("Asha", visit["PtName"]);
