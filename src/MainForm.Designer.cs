@@ -44,6 +44,7 @@ namespace GarvaNex
             this.pelvicScanToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.infertilityToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.infertilityListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.infertilityHistoryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.panel1 = new System.Windows.Forms.Panel();
             this.label1 = new System.Windows.Forms.Label();
             this.txtOPDNo = new System.Windows.Forms.TextBox();
@@ -158,7 +159,8 @@ namespace GarvaNex
             // infertilityToolStripMenuItem
             // 
             this.infertilityToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.infertilityListToolStripMenuItem});
+            this.infertilityListToolStripMenuItem,
+            this.infertilityHistoryToolStripMenuItem});
             this.infertilityToolStripMenuItem.Name = "infertilityToolStripMenuItem";
             this.infertilityToolStripMenuItem.Text = "Infertility";
             // 
@@ -167,6 +169,12 @@ namespace GarvaNex
             this.infertilityListToolStripMenuItem.Name = "infertilityListToolStripMenuItem";
             this.infertilityListToolStripMenuItem.Text = "Infertility Patient List";
             this.infertilityListToolStripMenuItem.Click += new System.EventHandler(this.infertilityListToolStripMenuItem_Click);
+            // 
+            // infertilityHistoryToolStripMenuItem
+            // 
+            this.infertilityHistoryToolStripMenuItem.Name = "infertilityHistoryToolStripMenuItem";
+            this.infertilityHistoryToolStripMenuItem.Text = "Patient History";
+            this.infertilityHistoryToolStripMenuItem.Click += new System.EventHandler(this.historyToolStripMenuItem_Click);
             // 
             // panel1
             // 
@@ -263,6 +271,7 @@ namespace GarvaNex
         private System.Windows.Forms.ToolStripMenuItem pelvicScanToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem infertilityToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem infertilityListToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem infertilityHistoryToolStripMenuItem;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox txtOPDNo;

@@ -75,12 +75,15 @@ namespace GarvaNex
             ShowChild(new PrescriptionMaster());
         }
 
-        private void obstetricEntryToolStripMenuItem_Click(object sender, EventArgs e)
+        /// <summary>
+        /// The typed OPD number of a patient who exists, with the patient's Obsteric row created
+        /// when there is none, so that UpObsteric fills it in; or null.
+        /// </summary>
+        private string ObstetricOPDNo()
         {
-            string opdno = OPDNo();
-            if (opdno == null)
-                return;
-            // The patient's Obsteric row is created when there is none; UpObsteric fills it in.
+            if (PatientRow() == null)
+                return null;
+            string opdno = txtOPDNo.Text;
             OleDbDataAdapter da = new OleDbDataAdapter("Select * From Obsteric Where OPDNo=?", new OleDbConnection(GlobalClass.conn));
             da.SelectCommand.Parameters.AddWithValue("@OPDNo", opdno);
             DataSet ds = new DataSet();
@@ -91,12 +94,19 @@ namespace GarvaNex
                 obstetric.OPDNo = opdno;
                 obstetric.InsertData();
             }
-            ShowChild(new UpObsteric(opdno));
+            return opdno;
+        }
+
+        private void obstetricEntryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string opdno = ObstetricOPDNo();
+            if (opdno != null)
+                ShowChild(new UpObsteric(opdno));
         }
 
         private void obstetricReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string opdno = OPDNo();
+            string opdno = ObstetricOPDNo();
             if (opdno != null)
                 ShowChild(new ObseteriUltrasoundView(opdno));
         }
@@ -107,11 +117,16 @@ namespace GarvaNex
             ShowChild(new PatientProcess());
         }
 
+        /// <summary>
+        /// The OPD and the infertility Patient History items: each sets the section the visit's
+        /// prescription is shown for.
+        /// </summary>
         private void historyToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string opdno = OPDNo();
-            if (opdno != null)
-                ShowChild(new PatientHistoryView(opdno));
+            if (PatientRow() == null)
+                return;
+            GlobalClass.Proced = sender == infertilityHistoryToolStripMenuItem ? "Infertility" : "OPD";
+            ShowChild(new PatientHistoryView(txtOPDNo.Text));
         }
 
         private void certificateToolStripMenuItem_Click(object sender, EventArgs e)
@@ -123,9 +138,8 @@ namespace GarvaNex
 
         private void pelvicScanToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string opdno = OPDNo();
-            if (opdno != null)
-                ShowChild(new PelvicScan(opdno));
+            if (PatientRow() != null)
+                ShowChild(new PelvicScan(txtOPDNo.Text));
         }
 
         private void otherChargesToolStripMenuItem_Click(object sender, EventArgs e)

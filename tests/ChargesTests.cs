@@ -42,6 +42,7 @@ namespace GarvaNex.Tests
         [Fact]
         public void PelvicScanEnteredThroughItsFormLandsInTheNamedColumns()
         {
+            db.Execute("INSERT INTO PatientDetails (OPDNo, PtName) VALUES (6, 'Asha')");
             MainForm main = Ui.Main();
             Ui.Menu(main, "pelvicScanToolStripMenuItem", "6");
             PelvicScan scan = Ui.Child<PelvicScan>(main);

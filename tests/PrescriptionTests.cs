@@ -138,18 +138,20 @@ namespace GarvaNex.Tests
         }
 
         [Fact]
-        public void ExitSendsThePaymentAndOpensTheSectionsViewer()
+        public void ExitSendsThePaymentAndOpensTheViewerOfThePatientHistorysSection()
         {
             using (new StandInServer())
             {
                 MainForm main = Ui.Main();
-                GlobalClass.Proced = "OPD";
-                Ui.Click(Visit(main), "button1");
-                Assert.Equal("OPD", Ui.Parameter(Ui.Child<PrescriptionFormViewer>(main), "proced"));
-
-                GlobalClass.Proced = "Infertility";
-                Ui.Click(Visit(main), "button1");
+                Ui.Menu(main, "infertilityHistoryToolStripMenuItem", "3");
+                Ui.Click(Ui.Child<PatientHistoryView>(main), "button3");
+                Ui.Click(Ui.Child<DiagnoseData>(main), "button1");
                 Assert.Equal("{Infertility.OPDNo}='3'", Ui.Formula(Ui.Child<InfertilityView>(main)));
+
+                Ui.Menu(main, "historyToolStripMenuItem", "3");
+                Ui.Click(Ui.Child<PatientHistoryView>(main), "button3");
+                Ui.Click(Ui.Child<DiagnoseData>(main), "button1");
+                Assert.Equal("OPD", Ui.Parameter(Ui.Child<PrescriptionFormViewer>(main), "proced"));
                 main.Close();
             }
         }

@@ -35,11 +35,12 @@ namespace GarvaNex.Tests
         }
 
         [Fact]
-        public void UltrasoundEnteredThenEditedIsWhatUpObstericLoadsBack()
+        public void UltrasoundEnteredFromTheReportThenEditedIsWhatUpObstericLoadsBack()
         {
             db.Execute("INSERT INTO PatientDetails (OPDNo, PtName) VALUES (8, 'Meena')");
             MainForm main = Ui.Main();
-            Ui.Menu(main, "obstetricEntryToolStripMenuItem", "8");
+            Ui.Menu(main, "obstetricReportToolStripMenuItem", "8");
+            Ui.Click(Ui.Child<ObseteriUltrasoundView>(main), "btnEDIT");
             UpObsteric entry = Ui.Child<UpObsteric>(main);
             Assert.Equal("Meena", Ui.Find<Label>(entry, "lblPatientName").Text);
             Ui.Type(entry, "txtDisBPD", "32w");

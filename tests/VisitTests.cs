@@ -77,6 +77,20 @@ namespace GarvaNex.Tests
             main.Close();
         }
 
+        [Fact]
+        public void PatientScreensOpenNothingAndWriteNothingForAnOpdNumberWithNoPatient()
+        {
+            MainForm main = Ui.Main();
+            foreach (string item in new[] { "historyToolStripMenuItem", "obstetricEntryToolStripMenuItem", "obstetricReportToolStripMenuItem", "pelvicScanToolStripMenuItem" })
+            {
+                Ui.Answer("OK");
+                Ui.Menu(main, item, "999");
+            }
+            Assert.Empty(main.MdiChildren);
+            Assert.Equal(0, db.Query("SELECT * FROM Obsteric").Rows.Count);
+            main.Close();
+        }
+
         [Theory]
         [InlineData("20-06-2027", "ANC")]
         [InlineData("", "First")]
