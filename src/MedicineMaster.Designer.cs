@@ -41,6 +41,7 @@ namespace GarvaNex
             // 
             // txtMedName
             // 
+            this.txtMedName.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMedName.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMedName.Location = new System.Drawing.Point(160, 17);
             this.txtMedName.Name = "txtMedName";

@@ -58,7 +58,7 @@ namespace GarvaNex.Tests
             Ui.Menu(main, "prescriptionMasterToolStripMenuItem");
             Ui.Click(Ui.Child<PrescriptionMaster>(main), "btnNewMedicine");
             MedicineMaster medicine = Ui.Child<MedicineMaster>(main);
-            Ui.Type(medicine, "txtMedName", "FOLIC");
+            Ui.Type(medicine, "txtMedName", "Folic Acid 5");
             Ui.Type(medicine, "txtMedicineType", "TAB");
             Ui.Find<ComboBox>(medicine, "ddlDose").SelectedItem = Dose;
             Ui.Type(medicine, "txtDay1", "90");
@@ -68,7 +68,7 @@ namespace GarvaNex.Tests
 
             PrescriptionMaster template = Ui.Child<PrescriptionMaster>(main);
             Ui.Type(template, "txtShortName", "ANC1");
-            Ui.Type(template, "txtMedName", "FOLIC");
+            Ui.Type(template, "txtMedName", "folic acid 5");
             Ui.Press(template, "txtMedName", Keys.Return);
             Assert.Equal(Dose, Ui.Find<ComboBox>(template, "ddlDose").Text);
             Assert.Equal("90", Ui.Find<TextBox>(template, "txtDay1").Text);

@@ -43,20 +43,20 @@ namespace GarvaNex.Tests
             Ui.Click(Ui.Child<ObseteriUltrasoundView>(main), "btnEDIT");
             UpObsteric entry = Ui.Child<UpObsteric>(main);
             Assert.Equal("Meena", Ui.Find<Label>(entry, "lblPatientName").Text);
-            Ui.Type(entry, "txtDisBPD", "32w");
+            Ui.Type(entry, "txtDisBPD", "32W");
             Ui.Type(entry, "txtRemark", "normal");
             Ui.Click(entry, "btnSubmit");
             Assert.Equal("{PatientDetails.OPDNo}=8", Ui.Formula(Ui.Child<ObseteriUltrasoundView>(main)));
 
             Ui.Menu(main, "obstetricEntryToolStripMenuItem", "8");
             UpObsteric edit = Ui.Child<UpObsteric>(main);
-            Assert.Equal("32w", Ui.Find<TextBox>(edit, "txtDisBPD").Text);
+            Assert.Equal("32W", Ui.Find<TextBox>(edit, "txtDisBPD").Text);
             Ui.Type(edit, "txtRemark", "breech");
             Ui.Click(edit, "btnSubmit");
 
             Ui.Click(Ui.Child<ObseteriUltrasoundView>(main), "btnEDIT");
             UpObsteric loaded = Ui.Child<UpObsteric>(main);
-            Assert.Equal("32w", Ui.Find<TextBox>(loaded, "txtDisBPD").Text);
+            Assert.Equal("32W", Ui.Find<TextBox>(loaded, "txtDisBPD").Text);
             Assert.Equal("breech", Ui.Find<TextBox>(loaded, "txtRemark").Text);
             Assert.Equal(1, db.Query("SELECT * FROM Obsteric").Rows.Count);
             main.Close();

@@ -24,9 +24,17 @@ namespace GarvaNex.Tests
             return (T)parent.Controls.Find(name, true).Single();
         }
 
+        /// <summary>
+        /// Replaces the control's text; a text box takes it as typed keys do, in its casing.
+        /// </summary>
         public static void Type(Control parent, string name, string text)
         {
-            Find<Control>(parent, name).Text = text;
+            Control control = Find<Control>(parent, name);
+            control.Text = "";
+            if (control is TextBoxBase)
+                ((TextBoxBase)control).SelectedText = text;
+            else
+                control.Text = text;
         }
 
         public static void Menu(Form main, string item, string opdno = null)
