@@ -44,7 +44,7 @@ namespace GarvaNex.Tests
             Ui.Click(edit, "btnSubmit");
 
             Assert.Equal("high grade", db.Query("SELECT Details FROM " + table + " WHERE ID = ?", long.Parse(id)).Rows[0][0]);
-            Assert.Equal(new[] { "COUGH: dry", "FEVER: high grade" }, Grid(main.MdiChildren.Last(f => f.Visible)));
+            Assert.Equal(new[] { "COUGH: dry", "FEVER: high grade" }, Grid(Ui.Child<Form>(main)));
             main.Close();
         }
     }
