@@ -138,15 +138,14 @@ namespace GarvaNex
 
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // The count only drives the loop; every pass paints SelectedRows[0], so with several
-            // rows selected only that one turns red.
+            // Every selected row turns red.
             int count = dataGridView1.Rows.GetRowCount(DataGridViewElementStates.Selected);
 
             if (count > 0)
             {
                 for (int j = 0; j < count; j++)
                 {
-                    dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].DefaultCellStyle.SelectionBackColor = Color.Red;
+                    dataGridView1.Rows[dataGridView1.SelectedRows[j].Index].DefaultCellStyle.SelectionBackColor = Color.Red;
                 }
             }
         }
@@ -159,7 +158,7 @@ namespace GarvaNex
             {
                 for (int j = 0; j < count; j++)
                 {
-                    dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].DefaultCellStyle.SelectionBackColor = Color.Red;
+                    dataGridView1.Rows[dataGridView1.SelectedRows[j].Index].DefaultCellStyle.SelectionBackColor = Color.Red;
                 }
             }
         }
@@ -171,11 +170,12 @@ namespace GarvaNex
                 int count = dataGridView1.Rows.GetRowCount(DataGridViewElementStates.Selected);
                 if (count > 0)
                 {
-                    for (int i = 0; i < count; i++)
+                    for (int i = count - 1; i >= 0; i--)
                     {
-                        // The ID is read before the prompt and before the row is removed, since
-                        // removing it changes which row SelectedRows[0] points to.
-                        string Del = dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].Cells[0].Value.ToString();
+                        // The ID is read before the prompt and before the row is removed. The
+                        // loop runs from the last selected row back, so removing a row leaves
+                        // the rows still to be offered where they were.
+                        string Del = dataGridView1.Rows[dataGridView1.SelectedRows[i].Index].Cells[0].Value.ToString();
                         DialogResult result1 = DialogResult.None;
                         result1 = MessageBox.Show("Are you sure want to delete this record ?", "Delete ?",
                              MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -192,9 +192,10 @@ namespace GarvaNex
                             myCommand.Parameters["@med"].Value = Del;
                             myCommand.Connection = myConnection;
                             myCommand.ExecuteNonQuery();
+                            myConnection.Close();
                             // The row is removed from the grid directly instead of reloading, so a
                             // filtered view stays as typed.
-                            dataGridView1.Rows.RemoveAt(dataGridView1.SelectedRows[0].Index);
+                            dataGridView1.Rows.RemoveAt(dataGridView1.SelectedRows[i].Index);
 
 
                         }
@@ -210,7 +211,7 @@ namespace GarvaNex
                     {
                         // Insert opens the edit form for the selected row's ID and hides this one,
                         // mirroring a double-click.
-                        string ID = dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].Cells[0].Value.ToString();
+                        string ID = dataGridView1.Rows[dataGridView1.SelectedRows[i].Index].Cells[0].Value.ToString();
                         DialogResult result1 = DialogResult.None;
                         result1 = MessageBox.Show("Are you sure want to Edit this record ?", "Edit ?",
                              MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -234,7 +235,7 @@ namespace GarvaNex
             {
                 for (int i = 0; i < count; i++)
                 {
-                    string ID = dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].Cells[0].Value.ToString();
+                    string ID = dataGridView1.Rows[dataGridView1.SelectedRows[i].Index].Cells[0].Value.ToString();
                   
                         DialogResult result1 = DialogResult.None;
                         result1 = MessageBox.Show("Are you sure want to Edit this record ?", "Edit ?",

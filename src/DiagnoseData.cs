@@ -56,12 +56,11 @@ namespace GarvaNex
             dataGridView1.Rows.Clear();
             con = new OleDbConnection(GlobalClass.conn);
             con.Open();
-            // The parameter is named @ptid and filled with PTId, but it is compared against OPDNo.
-            // OleDb binds parameters by position, so only the order of parameters matters here.
-            OleDbDataAdapter cmd = new OleDbDataAdapter("Select * From Diagnose Where OPDNo=@ptid  Order BY ID", con);
-            cmd.SelectCommand.Parameters.AddWithValue("@ptid", PTId);
+            OleDbDataAdapter cmd = new OleDbDataAdapter("Select * From Diagnose Where OPDNo=@opdno  Order BY ID", con);
+            cmd.SelectCommand.Parameters.AddWithValue("@opdno", opdno);
             DataSet ds = new DataSet();
             cmd.Fill(ds, "Diagnose");
+            con.Close();
             for (int i = 0; i < ds.Tables["Diagnose"].Rows.Count; i++)
             {
                 int rowId = dataGridView1.Rows.Add();
@@ -87,6 +86,7 @@ namespace GarvaNex
                     cmd.SelectCommand.Parameters.AddWithValue("@short", GlobalClass.prescription);
                     DataSet ds = new DataSet();
                     cmd.Fill(ds, "PrescriptionMaster");
+                    con.Close();
                     for (int i = 0; i < ds.Tables["PrescriptionMaster"].Rows.Count; i++)
                     {
                         AddDiagnose insDiagnose = new AddDiagnose();
@@ -113,8 +113,10 @@ namespace GarvaNex
                 if (txtDay1.Text == "")
                 {
                     MessageBox.Show("Enter Days.");
-                    // Focus goes back to the medicine name, not the Days box.
+                    // Focus goes back to the medicine name, not the Days box. The typed entry is
+                    // kept for the user to complete.
                     txtMedName.Focus();
+                    return;
                 }
                 else
                 {
@@ -131,8 +133,7 @@ namespace GarvaNex
                     insert.InsertData();
                 }
             }
-            // The input fields are cleared on every path, including after the Enter Days warning.
-            // The typed medicine is lost then too.
+            // The input fields are cleared after a template or a saved line.
             txtMedName.Text = "";
             ddlDose.Text = "";
             ddlMedicineAdvice.Text = "";
@@ -190,6 +191,7 @@ namespace GarvaNex
                 cmd.SelectCommand.Parameters.AddWithValue("@name", txtMedName.Text);
                 DataSet ds = new DataSet();
                 cmd.Fill(ds, "Medicine");
+                con.Close();
                 if (ds.Tables["Medicine"].Rows.Count > 0)
                 {
                     // A medicine that was found fills dose, days, type and advice from its newest
@@ -219,8 +221,7 @@ namespace GarvaNex
         {
             if (Keys.Return == e.KeyCode)
             {
-                // The grid is reloaded after the insert so the new row appears. ShowData filters
-                // by PTId, not by the opdno argument it is given.
+                // The grid is reloaded after the insert so the new row appears.
                 InsertDiagnosis();
                 txtMedName.Focus();
                 ShowData(lblRegNo.Text);
@@ -265,10 +266,7 @@ namespace GarvaNex
             {
                 for (int i = 0; i < totalrow; i++)
                 {
-                    // Only the first selected row is recoloured, and it is recoloured once per
-                    // selected row, so with several rows selected the other rows keep the default
-                    // selection colour.
-                    dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].DefaultCellStyle.SelectionBackColor = Color.Red;
+                    dataGridView1.Rows[dataGridView1.SelectedRows[i].Index].DefaultCellStyle.SelectionBackColor = Color.Red;
                 }
             }
         }
@@ -280,7 +278,7 @@ namespace GarvaNex
             {
                 for (int i = 0; i < totalrow; i++)
                 {
-                    dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].DefaultCellStyle.SelectionBackColor = Color.Red;
+                    dataGridView1.Rows[dataGridView1.SelectedRows[i].Index].DefaultCellStyle.SelectionBackColor = Color.Red;
                 }
             }
         }
@@ -293,12 +291,11 @@ namespace GarvaNex
                 int totalrow = dataGridView1.Rows.GetRowCount(DataGridViewElementStates.Selected);
                 if (totalrow > 0)
                 {
-                    for (int i = 0; i < totalrow; i++)
+                    for (int i = totalrow - 1; i >= 0; i--)
                     {
-                        // The loop always reads SelectedRows[0] and never uses i. After each
-                        // confirmed delete, RemoveAt moves the selection, so the next pass works
-                        // on whichever row is now selected first.
-                        string com = dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].Cells[0].Value.ToString();
+                        // The loop runs from the last selected row back, so removing a confirmed
+                        // row leaves the rows still to be offered where they were.
+                        string com = dataGridView1.Rows[dataGridView1.SelectedRows[i].Index].Cells[0].Value.ToString();
 
                         DialogResult dr = DialogResult.None;
                         dr = MessageBox.Show("Are you sure want to delete this record ?", "Delete ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -315,10 +312,11 @@ namespace GarvaNex
                             cmd.Parameters["@med"].Value = com;
                             cmd.Connection = con;
                             cmd.ExecuteNonQuery();
+                            con.Close();
                             // The grid row is removed only after ExecuteNonQuery returns. If the
                             // delete throws, the exception goes up to the KeyDown caller and the
                             // grid stays unchanged.
-                            dataGridView1.Rows.RemoveAt(dataGridView1.SelectedRows[0].Index);
+                            dataGridView1.Rows.RemoveAt(dataGridView1.SelectedRows[i].Index);
                         }
                     }
                 }
@@ -333,10 +331,9 @@ namespace GarvaNex
                     {
                         for (int i = 0; i < totalrow; i++)
                         {
-                            // This reads SelectedRows[0] again, so every pass offers the same
-                            // record. If the user answers Yes on several passes, that opens
-                            // several UpDiagnosis forms for the same ID.
-                            string com = dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].Cells[0].Value.ToString();
+                            // Each pass offers the next selected record, and each Yes opens its
+                            // own UpDiagnosis form.
+                            string com = dataGridView1.Rows[dataGridView1.SelectedRows[i].Index].Cells[0].Value.ToString();
                             DialogResult dr = DialogResult.None;
                             dr = MessageBox.Show("Are you sure want to EDIT this record ?", "Delete ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                             if (dr == DialogResult.Yes)

@@ -152,7 +152,7 @@ namespace GarvaNex
             {
                 for (int iRow = 0; iRow < count; iRow++)
                 {
-                    dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].DefaultCellStyle.SelectionBackColor = System.Drawing.Color.Red;
+                    dataGridView1.Rows[dataGridView1.SelectedRows[iRow].Index].DefaultCellStyle.SelectionBackColor = System.Drawing.Color.Red;
                 }
             }
         }
@@ -165,7 +165,7 @@ namespace GarvaNex
             {
                 for (int iRow = 0; iRow < count; iRow++)
                 {
-                    dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].DefaultCellStyle.SelectionBackColor = System.Drawing.Color.Red;
+                    dataGridView1.Rows[dataGridView1.SelectedRows[iRow].Index].DefaultCellStyle.SelectionBackColor = System.Drawing.Color.Red;
                 }
             }
         }
@@ -178,12 +178,12 @@ namespace GarvaNex
 
                 if (count > 0)
                 {
-                    // Each pass acts on SelectedRows[0], not on iRow. When rows are deleted, the
-                    // next selected row moves into position 0, and each one gets its own
-                    // confirmation.
-                    for (int iRow = 0; iRow < count; iRow++)
+                    // Each pass acts on SelectedRows[iRow], from the last back, so removing a row
+                    // leaves the rows still to be offered where they were, and each one gets its
+                    // own confirmation.
+                    for (int iRow = count - 1; iRow >= 0; iRow--)
                     {
-                        String ID = dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].Cells[0].Value.ToString();
+                        String ID = dataGridView1.Rows[dataGridView1.SelectedRows[iRow].Index].Cells[0].Value.ToString();
 
                         DialogResult dResult = new DialogResult();
                         dResult = MessageBox.Show("Are you sure want to delete this record ?", "Delete ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -203,10 +203,10 @@ namespace GarvaNex
                             cmd.Parameters["@med"].Value = ID;
                             cmd.Connection = conc;
                             cmd.ExecuteNonQuery();
+                            conc.Close();
                             // Removes the row locally after the database delete, so the grid stays
-                            // in step without a full reload. It must run before the next loop
-                            // pass, because SelectedRows[0] then moves to the next selected row.
-                            dataGridView1.Rows.RemoveAt(dataGridView1.SelectedRows[0].Index);
+                            // in step without a full reload.
+                            dataGridView1.Rows.RemoveAt(dataGridView1.SelectedRows[iRow].Index);
                         }
                     }
                 }
@@ -218,12 +218,11 @@ namespace GarvaNex
 
                 if (count > 0)
                 {
-                    // Each pass reads SelectedRows[0], and nothing is removed from the selection.
-                    // With several rows selected, the same record is offered for editing once per
-                    // selected row.
+                    // Each pass reads the next selected row, so each selected record is offered
+                    // for editing once.
                     for (int iRow = 0; iRow < count; iRow++)
                     {
-                        String ID = dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].Cells[0].Value.ToString();
+                        String ID = dataGridView1.Rows[dataGridView1.SelectedRows[iRow].Index].Cells[0].Value.ToString();
 
                         DialogResult dResult = new DialogResult();
                         dResult = MessageBox.Show("Are you sure want to Edit this record ?", "Edit ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -251,7 +250,7 @@ namespace GarvaNex
             {
                 for (int iRow = 0; iRow < count; iRow++)
                 {
-                    String ID = dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].Cells[0].Value.ToString();
+                    String ID = dataGridView1.Rows[dataGridView1.SelectedRows[iRow].Index].Cells[0].Value.ToString();
                     DialogResult dResult = new DialogResult();
                     dResult = MessageBox.Show("Are you sure want to Edit this record ?", "Edit ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 

@@ -93,6 +93,7 @@ namespace GarvaNex
             cmd.SelectCommand.Parameters.AddWithValue("?", txtShortName.Text);
             DataSet dstx = new DataSet();
             cmd.Fill(dstx, "PrescriptionMaster");
+            con.Close();
             for (int i = 0; i < dstx.Tables["PrescriptionMaster"].Rows.Count; i++)
             {
                 int n = dataGridView1.Rows.Add();
@@ -112,7 +113,7 @@ namespace GarvaNex
 
         /// <summary>
         /// Short name and days are the only required fields. Name, dose and advice may be saved
-        /// empty. All four inputs are cleared afterwards, whether or not the save happened.
+        /// empty. All four inputs are cleared after a save; a missing field keeps them.
         /// </summary>
         public void InsertMedicine()
         {
@@ -120,11 +121,13 @@ namespace GarvaNex
             {
                 MessageBox.Show("Enter Short Name");
                 txtShortName.Focus();
+                return;
             }
             else if (txtDay1.Text == "")
             {
                 MessageBox.Show("Enter Days.");
                 txtMedName.Focus();
+                return;
             }
             else
             {
@@ -139,8 +142,8 @@ namespace GarvaNex
              
                 ap.InsertData();
             }
-            // The serial number is recomputed after every save attempt, including when validation
-            // fails, so txtSrNo always shows the next free number for the current short name.
+            // The serial number is recomputed after every save, so txtSrNo always shows the next
+            // free number for the current short name.
             SrNo();
 
             txtMedName.Text = "";
@@ -170,6 +173,7 @@ namespace GarvaNex
                 da.SelectCommand.Parameters.AddWithValue("?", txtMedName.Text);
                 DataSet ds = new DataSet();
                 da.Fill(ds, "Medicine");
+                con.Close();
                 if (ds.Tables["Medicine"].Rows.Count > 0)
                 {
                     txtDay1.Enabled = true;
@@ -252,11 +256,11 @@ namespace GarvaNex
 
                 if (countsel > 0)
                 {
-                    for (int i = 0; i < countsel; i++)
+                    for (int i = countsel - 1; i >= 0; i--)
                     {
-                        // Each pass reads the first selected row. When the user confirms, removing
-                        // that row at the end of the pass makes the next selected row first.
-                        string a = dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].Cells[0].Value.ToString();
+                        // Each pass reads the next selected row, from the last back, so removing
+                        // a confirmed row leaves the rows still to be offered where they were.
+                        string a = dataGridView1.Rows[dataGridView1.SelectedRows[i].Index].Cells[0].Value.ToString();
                         DialogResult result1 = DialogResult.None;
                         result1 = MessageBox.Show("Are you sure want to delete this record ?", "Delete ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
@@ -273,8 +277,9 @@ namespace GarvaNex
                             com.Parameters["@med"].Value = a;
                             com.Connection = con;
                             com.ExecuteNonQuery();
+                            con.Close();
 
-                            dataGridView1.Rows.RemoveAt(dataGridView1.SelectedRows[0].Index);
+                            dataGridView1.Rows.RemoveAt(dataGridView1.SelectedRows[i].Index);
                         }
                     }
                 }
@@ -289,7 +294,7 @@ namespace GarvaNex
                 for (int i = 0; i < countsel; i++)
                 {
                     // Selected rows are shown in red to mark what the Delete key will remove.
-                    dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].DefaultCellStyle.SelectionBackColor = Color.Red;
+                    dataGridView1.Rows[dataGridView1.SelectedRows[i].Index].DefaultCellStyle.SelectionBackColor = Color.Red;
                 }
             }
         }
@@ -301,7 +306,7 @@ namespace GarvaNex
             {
                 for (int i = 0; i < countsel; i++)
                 {
-                    dataGridView1.Rows[dataGridView1.SelectedRows[0].Index].DefaultCellStyle.SelectionBackColor = Color.Red;
+                    dataGridView1.Rows[dataGridView1.SelectedRows[i].Index].DefaultCellStyle.SelectionBackColor = Color.Red;
                 }
             }
         }

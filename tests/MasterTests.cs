@@ -29,6 +29,10 @@ namespace GarvaNex.Tests
                 Ui.Click(master, "btnSubmit");
             }
             Assert.Equal(new[] { "COUGH: dry", "FEVER: since two days" }, Grid(master));
+            Ui.Find<DataGridView>(master, "dataGridView1").Rows[0].Selected = true;
+            Ui.Answer("No");
+            Ui.Press(master, "dataGridView1", Keys.Delete);
+            Assert.Equal(new[] { "COUGH: dry", "FEVER: since two days" }, Grid(master));
             Assert.Equal(new[] { "COUGH", "FEVER" }, Ui.Find<TextBox>(master, "txtComplaint").AutoCompleteCustomSource.Cast<string>().OrderBy(s => s));
             Assert.Equal("", Ui.Find<RichTextBox>(master, "txtDetails").Text);
 

@@ -52,6 +52,27 @@ namespace GarvaNex.Tests
         }
 
         [Fact]
+        public void TemplateLinesSelectedTogetherAreOfferedForDeleteEachInTurn()
+        {
+            db.Execute("INSERT INTO PrescriptionMaster (ShortName, MedType, MedName, Dose, Days, SrNo, medadvice) VALUES ('ANC1', 'TAB', 'IRON', ?, '30', 1, ''), ('ANC1', 'TAB', 'CALCIUM', ?, '30', 2, ''), ('ANC1', 'TAB', 'FOLIC', ?, '30', 3, '')", Dose, Dose, Dose);
+            MainForm main = Ui.Main();
+            Ui.Menu(main, "prescriptionMasterToolStripMenuItem");
+            PrescriptionMaster template = Ui.Child<PrescriptionMaster>(main);
+            Ui.Type(template, "txtShortName", "ANC1");
+            Ui.Press(template, "txtShortName", Keys.Return);
+            DataGridView grid = Ui.Find<DataGridView>(template, "dataGridView1");
+            grid.ClearSelection();
+            grid.Rows[2].Selected = true;
+            grid.Rows[0].Selected = true;
+            Ui.Answer("Yes", "No");
+            Ui.Press(template, "dataGridView1", Keys.Delete);
+
+            Assert.Equal(new[] { "FOLIC", "CALCIUM" }, Grid(template, 3));
+            Assert.Equal(new[] { "CALCIUM", "FOLIC" }, db.Query("SELECT MedName FROM PrescriptionMaster ORDER BY ID").Rows.Cast<DataRow>().Select(r => r[0]));
+            main.Close();
+        }
+
+        [Fact]
         public void MedicineAddedThroughMedicineMasterFillsTheLineWhenLookedUp()
         {
             MainForm main = Ui.Main();
@@ -79,13 +100,15 @@ namespace GarvaNex.Tests
         }
 
         [Fact]
-        public void LineEnteredByHandIsSavedForTheVisitAndNeedsDays()
+        public void LineEnteredByHandIsSavedForTheVisitNeedsDaysAndIsDeleted()
         {
             db.Execute("INSERT INTO Medicine (MedName, MedicineType, Dose, Days1, MedAdvice) VALUES ('PCM', 'TAB', ?, '5', 'after food')", Dose);
             MainForm main = Ui.Main();
             DiagnoseData visit = Visit(main);
+            Assert.Equal(0, db.OpenHandles());
             Ui.Type(visit, "txtMedName", "PCM");
             Ui.Press(visit, "txtMedName", Keys.Return);
+            Assert.Equal(0, db.OpenHandles());
             Ui.Press(visit, "txtDay1", Keys.Return);
             Assert.Equal(new[] { "PCM|5|" + Dose + "|after food" }, Grid(visit, 1, 2, 3, 4));
             DataRow line = db.Query("SELECT OPDNo, PtID, MedType FROM Diagnose").Rows[0];
@@ -95,6 +118,13 @@ namespace GarvaNex.Tests
             Ui.Answer("OK");
             visit.InsertDiagnosis();
             Assert.Equal(1, db.Query("SELECT * FROM Diagnose").Rows.Count);
+
+            Ui.Find<DataGridView>(visit, "dataGridView1").Rows[0].Selected = true;
+            Ui.Answer("Yes");
+            Ui.Press(visit, "dataGridView1", Keys.Delete);
+            Assert.Empty(Grid(visit, 1));
+            Assert.Equal(0, db.Query("SELECT * FROM Diagnose").Rows.Count);
+            Assert.Equal(0, db.OpenHandles());
             main.Close();
         }
 
@@ -114,13 +144,14 @@ namespace GarvaNex.Tests
             Assert.Equal(new[] { "IRON", "CALCIUM" }, Grid(visit, 1));
             Assert.Equal(new[] { "3 IRON", "3 CALCIUM" }, db.Query("SELECT OPDNo, MedName1 FROM Diagnose ORDER BY ID").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
             Assert.Null(GlobalClass.prescription);
+            Assert.Equal(0, db.OpenHandles());
             main.Close();
         }
 
         [Fact]
         public void LineEditedThroughUpDiagnosisIsSaved()
         {
-            db.Execute("INSERT INTO Diagnose (OPDNo, PtID, MedType, MedName1, Dose1, Days1, medadvice) VALUES ('3', '3', 'TAB', 'PCM', ?, '5', '')", Dose);
+            db.Execute("INSERT INTO Diagnose (OPDNo, PtID, MedType, MedName1, Dose1, Days1, medadvice) VALUES ('3', 'P3', 'TAB', 'PCM', ?, '5', '')", Dose);
             MainForm main = Ui.Main();
             UpDiagnosis edit = new UpDiagnosis(db.Query("SELECT ID FROM Diagnose").Rows[0][0].ToString());
             edit.MdiParent = main;

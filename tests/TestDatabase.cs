@@ -1,6 +1,9 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Text;
 using Mono.Data.Sqlite;
 
 namespace GarvaNex.Tests
@@ -30,6 +33,19 @@ namespace GarvaNex.Tests
                 connection.Open();
                 return command.ExecuteNonQuery();
             }
+        }
+
+        [DllImport("libc")]
+        private static extern int readlink(string path, byte[] buffer, int size);
+
+        /// <summary>
+        /// How many of this process's open files are the database file: one for each connection
+        /// left open.
+        /// </summary>
+        public int OpenHandles()
+        {
+            byte[] target = new byte[4096];
+            return Directory.GetFileSystemEntries("/proc/self/fd").Count(fd => Encoding.UTF8.GetString(target, 0, Math.Max(0, readlink(fd, target, target.Length))) == File);
         }
 
         public DataTable Query(string sql, params object[] values)

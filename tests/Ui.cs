@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -58,17 +59,22 @@ namespace GarvaNex.Tests
         }
 
         /// <summary>
-        /// Clicks the named button of the next message box once it shows.
+        /// Clicks the named buttons of the next message boxes, one box each, as they show.
         /// </summary>
-        public static void Answer(string button)
+        public static void Answer(params string[] buttons)
         {
+            Queue<string> answers = new Queue<string>(buttons);
+            Form answered = null;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f != answered);
                 if (box != null)
                 {
-                    timer.Dispose();
+                    answered = box;
+                    if (answers.Count == 1)
+                        timer.Dispose();
+                    string button = answers.Dequeue();
                     box.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
                 }
             };

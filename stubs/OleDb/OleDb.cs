@@ -12,7 +12,7 @@ namespace System.Data.OleDb
     public class OleDbConnection
     {
         internal readonly SqliteConnection Inner;
-        private readonly List<SqliteDataReader> readers = new List<SqliteDataReader>();
+        private readonly List<IDisposable> readers = new List<IDisposable>();
 
         /// <summary>
         /// The Data Source part names the SQLite file; the Provider part is ignored.
@@ -35,12 +35,13 @@ namespace System.Data.OleDb
         }
 
         /// <summary>
-        /// Closes the readers still open on this connection first, as OLE DB does.
+        /// Closes the readers still open on this connection first, as OLE DB does, and frees their
+        /// commands, which SQLite needs before it lets the file go.
         /// </summary>
         public void Close()
         {
-            foreach (SqliteDataReader reader in readers)
-                reader.Close();
+            foreach (IDisposable reader in readers)
+                reader.Dispose();
             readers.Clear();
             Inner.Close();
         }
@@ -50,9 +51,11 @@ namespace System.Data.OleDb
             return new OleDbCommand(null, this);
         }
 
-        internal OleDbDataReader Track(SqliteDataReader reader)
+        internal OleDbDataReader Track(SqliteCommand command)
         {
+            SqliteDataReader reader = command.ExecuteReader();
             readers.Add(reader);
+            readers.Add(command);
             return new OleDbDataReader(reader);
         }
     }
@@ -154,7 +157,7 @@ namespace System.Data.OleDb
 
         public OleDbDataReader ExecuteReader()
         {
-            return Connection.Track(ToSqlite().ExecuteReader());
+            return Connection.Track(ToSqlite());
         }
 
         /// <summary>
@@ -204,19 +207,22 @@ namespace System.Data.OleDb
 
         public int Fill(DataSet dataSet, string srcTable)
         {
-            using (SqliteDataAdapter adapter = new SqliteDataAdapter(SelectCommand.ToSqlite()))
+            using (SqliteCommand command = SelectCommand.ToSqlite())
+            using (SqliteDataAdapter adapter = new SqliteDataAdapter(command))
                 return adapter.Fill(dataSet, srcTable);
         }
 
         public int Fill(DataSet dataSet)
         {
-            using (SqliteDataAdapter adapter = new SqliteDataAdapter(SelectCommand.ToSqlite()))
+            using (SqliteCommand command = SelectCommand.ToSqlite())
+            using (SqliteDataAdapter adapter = new SqliteDataAdapter(command))
                 return adapter.Fill(dataSet);
         }
 
         public int Fill(DataTable dataTable)
         {
-            using (SqliteDataAdapter adapter = new SqliteDataAdapter(SelectCommand.ToSqlite()))
+            using (SqliteCommand command = SelectCommand.ToSqlite())
+            using (SqliteDataAdapter adapter = new SqliteDataAdapter(command))
                 return adapter.Fill(dataTable);
         }
 
