@@ -92,11 +92,12 @@ namespace GarvaNex
 
         /// <summary>
         /// Removes every row with the selected OPDNo from Infertility, InfertilityInvesti and
-        /// Diagnose, in that order. If a later delete fails, the earlier ones stay done.
+        /// Diagnose, in that order, then lists again. If a later delete fails, the earlier ones
+        /// stay done. An empty list has nothing to delete.
         /// </summary>
         private void button3_Click(object sender, EventArgs e)
         {
-            if (MessageBox.Show("Are you sure want to delete this record?", "Delete ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            if (this.lstEmpName.Text != "" && MessageBox.Show("Are you sure want to delete this record?", "Delete ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 OleDbConnection connection = new OleDbConnection(GlobalClass.conn);
                 connection.Open();
@@ -119,6 +120,7 @@ namespace GarvaNex
                 command3.Connection = connection;
                 command3.ExecuteNonQuery();
                 connection.Close();
+                this.txtSearch_TextChanged(sender, e);
             }
         }
 
@@ -127,6 +129,10 @@ namespace GarvaNex
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
+            }
+            if (disposing)
+            {
+                this.con.Close();
             }
             base.Dispose(disposing);
         }
@@ -260,10 +266,12 @@ namespace GarvaNex
         }
 
         /// <summary>
-        /// Runs on every keystroke. Clearing the box falls back to the date list.
+        /// Runs on every keystroke. Clearing the box falls back to the date list. The list's
+        /// connection is closed before the next one takes its place.
         /// </summary>
         private void txtSearch_TextChanged(object sender, EventArgs e)
         {
+            this.con.Close();
             this.con = new OleDbConnection(GlobalClass.conn);
             this.con.Open();
             if (this.txtSearch.Text != "")

@@ -35,6 +35,7 @@ namespace GarvaNex
             adp1.SelectCommand.Parameters.AddWithValue("@OPDNo", opdno);
             DataSet ds1 = new DataSet();
             adp1.Fill(ds1, "Obsteric");
+            con.Close();
             // With no saved findings, every control keeps its designer default. A later update
             // then matches no row, and nothing is inserted.
             if (ds1.Tables["Obsteric"].Rows.Count > 0)

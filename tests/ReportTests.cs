@@ -63,7 +63,7 @@ namespace GarvaNex.Tests
         }
 
         [Fact]
-        public void InfertilityListShowsTheDaysPatientsAndThenThoseWhoseNameMatches()
+        public void InfertilityListShowsTheDaysPatientsThenThoseWhoseNameMatchesAndListsAgainAfterADelete()
         {
             string today = DateTime.Today.ToString("yyyyMMdd");
             db.Execute("INSERT INTO Infertility (OPDNo, PtName, SearchDate) VALUES ('1', 'Asha Patil', ?), ('2', 'Meena More', ?), ('3', 'Asha Jadhav', 20250101)", today, today);
@@ -76,6 +76,18 @@ namespace GarvaNex.Tests
 
             Ui.Type(list, "txtSearch", "asha");
             Assert.Equal(new[] { "Asha Jadhav", "Asha Patil" }, names.Items.Cast<object>().Select(names.GetItemText));
+            Assert.Equal(1, db.OpenHandles());
+
+            names.SelectedIndex = 1;
+            Ui.Answer("Yes");
+            Ui.Click(list, "button3");
+            Assert.Equal(new[] { "Asha Jadhav" }, names.Items.Cast<object>().Select(names.GetItemText));
+            Assert.Equal(0, db.Query("SELECT * FROM Infertility WHERE OPDNo = '1'").Rows.Count);
+
+            Ui.Type(list, "txtSearch", "Kavita");
+            using (Ui.Answer("Yes"))
+                Ui.Click(list, "button3");
+            Assert.Equal(2, db.Query("SELECT * FROM Infertility").Rows.Count);
             main.Close();
         }
     }

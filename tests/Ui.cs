@@ -59,9 +59,10 @@ namespace GarvaNex.Tests
         }
 
         /// <summary>
-        /// Clicks the named buttons of the next message boxes, one box each, as they show.
+        /// Clicks the named buttons of the next message boxes, one box each, as they show; disposing
+        /// the timer it returns stops waiting.
         /// </summary>
-        public static void Answer(params string[] buttons)
+        public static Timer Answer(params string[] buttons)
         {
             Queue<string> answers = new Queue<string>(buttons);
             Form answered = null;
@@ -79,6 +80,7 @@ namespace GarvaNex.Tests
                 }
             };
             timer.Start();
+            return timer;
         }
 
         /// <summary>
