@@ -54,9 +54,9 @@ namespace GarvaNex
             row[13] = this.LtFind;
             row[14] = this.Adne;
             row[15] = this.POD;
-            row[0x10] = this.AnyComme2;
-            row[0x11] = this.Repo;
-            row[0x12] = this.Treatm;
+            row[16] = this.AnyComme2;
+            row[17] = this.Repo;
+            row[18] = this.Treatm;
             table.Rows.Add(row);
             OleDbCommandBuilder commandBuilder = new OleDbCommandBuilder(adapter);
             adapter.InsertCommand = commandBuilder.GetInsertCommand();

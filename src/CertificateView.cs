@@ -20,17 +20,13 @@ namespace GarvaNex
             SetParameter(rpt, "resto", restto);
             SetParameter(rpt, "ptna", ptname);
             SetParameter(rpt, "diag", diagnosis);
-            CrystalDecisions.CrystalReports.Engine.ReportDocument crystalreport = rpt;
-            CrystalDecisions.Shared.TableLogOnInfo tableLogOnInfo = new CrystalDecisions.Shared.TableLogOnInfo();
             CrystalDecisions.Shared.ConnectionInfo connectionInfo = new CrystalDecisions.Shared.ConnectionInfo();
-            CrystalDecisions.CrystalReports.Engine.Table table;
             // The same connection info is applied to every table so the whole report reads from
             // the database set in ApplicationData.connection.
             connectionInfo.DatabaseName = ApplicationData.connection;
-            foreach (CrystalDecisions.CrystalReports.Engine.Table table_loopVariable in crystalreport.Database.Tables)
+            foreach (CrystalDecisions.CrystalReports.Engine.Table table in rpt.Database.Tables)
             {
-                table = table_loopVariable;
-                tableLogOnInfo = table.LogOnInfo;
+                CrystalDecisions.Shared.TableLogOnInfo tableLogOnInfo = table.LogOnInfo;
                 tableLogOnInfo.ConnectionInfo = connectionInfo;
                 table.ApplyLogOnInfo(tableLogOnInfo);
             }
@@ -42,7 +38,7 @@ namespace GarvaNex
                 ? opdNumber.ToString(CultureInfo.InvariantCulture)
                 : "-1";
             crystalReportViewer1.SelectionFormula = "{PatientDetails.OPDNo}=" + opdValue;
-            crystalReportViewer1.ReportSource = crystalreport;
+            crystalReportViewer1.ReportSource = rpt;
 
         }
 

@@ -25,16 +25,14 @@ namespace GarvaNex
             // Kept so EDIT can open the editor for the same patient.
             this.opdno1 = opdno;
             ObstetricUltrasoundRep report = new ObstetricUltrasoundRep();
-            ReportDocument report2 = report;
-            TableLogOnInfo info = new TableLogOnInfo();
-            ConnectionInfo info2 = new ConnectionInfo();
-            info2.DatabaseName = ApplicationData.connection;
+            ConnectionInfo connectionInfo = new ConnectionInfo();
+            connectionInfo.DatabaseName = ApplicationData.connection;
             // Every table in the report gets the same connection info, so all of them read from
             // ApplicationData.connection.
-            foreach (Table table in report2.Database.Tables)
+            foreach (Table table in report.Database.Tables)
             {
-                info = table.LogOnInfo;
-                info.ConnectionInfo = info2;
+                TableLogOnInfo info = table.LogOnInfo;
+                info.ConnectionInfo = connectionInfo;
                 table.ApplyLogOnInfo(info);
             }
             // opdno is inserted unquoted, so the formula compares OPDNo against it as a number.
@@ -78,27 +76,27 @@ namespace GarvaNex
             this.crystalReportViewer1.Dock = DockStyle.Fill;
             this.crystalReportViewer1.Location = new Point(0, 0);
             this.crystalReportViewer1.Name = "crystalReportViewer1";
-            this.crystalReportViewer1.Size = new Size(0x37e, 0x279);
+            this.crystalReportViewer1.Size = new Size(894, 633);
             this.crystalReportViewer1.TabIndex = 0;
             this.btnEDIT.FlatStyle = FlatStyle.Flat;
             this.btnEDIT.Location = new Point(380, 12);
             this.btnEDIT.Name = "btnEDIT";
-            this.btnEDIT.Size = new Size(120, 0x18);
-            this.btnEDIT.TabIndex = 0x13;
+            this.btnEDIT.Size = new Size(120, 24);
+            this.btnEDIT.TabIndex = 19;
             this.btnEDIT.Text = "EDIT";
             this.btnEDIT.UseVisualStyleBackColor = true;
             this.btnEDIT.Click += new EventHandler(this.btnEDIT_Click);
             this.button2.FlatStyle = FlatStyle.Flat;
-            this.button2.Location = new Point(0x218, 12);
+            this.button2.Location = new Point(536, 12);
             this.button2.Name = "button2";
-            this.button2.Size = new Size(0x75, 0x18);
-            this.button2.TabIndex = 0x12;
+            this.button2.Size = new Size(117, 24);
+            this.button2.TabIndex = 18;
             this.button2.Text = "EXIT";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new EventHandler(this.button2_Click);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x37e, 0x279);
+            base.ClientSize = new Size(894, 633);
             base.Controls.Add(this.btnEDIT);
             base.Controls.Add(this.button2);
             base.Controls.Add(this.crystalReportViewer1);

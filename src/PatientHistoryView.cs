@@ -5,8 +5,6 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
-using static System.Windows.Forms.VisualStyles.VisualStyleElement.ToolTip;
 
 namespace GarvaNex
 {
@@ -25,21 +23,17 @@ namespace GarvaNex
 
             //for table with database connection 
             CrystalReport.PatientHistoryRep crystalreport = new CrystalReport.PatientHistoryRep();
-            CrystalDecisions.CrystalReports.Engine.ReportDocument cryRpt = crystalreport;
-            CrystalDecisions.Shared.TableLogOnInfos tableLogInInfos = new CrystalDecisions.Shared.TableLogOnInfos();
-            CrystalDecisions.Shared.TableLogOnInfo tableLogInInfo = new CrystalDecisions.Shared.TableLogOnInfo();
             CrystalDecisions.Shared.ConnectionInfo connectionInfo = new CrystalDecisions.Shared.ConnectionInfo();
             // Only the database name is set here. Server and credentials are left empty and each
             // table keeps the rest of its own logon settings.
             connectionInfo.DatabaseName = ApplicationData.connection;
-            CrystalDecisions.CrystalReports.Engine.Tables tables = cryRpt.Database.Tables;
             // Every table in the report must get the connection before the viewer loads it. A
             // table that is skipped keeps the connection it was designed with.
-            foreach (CrystalDecisions.CrystalReports.Engine.Table table in tables)
+            foreach (CrystalDecisions.CrystalReports.Engine.Table table in crystalreport.Database.Tables)
             {
                 // The logon info is read from the table first so its other settings are kept, then
                 // only the connection part is replaced.
-                tableLogInInfo = table.LogOnInfo;
+                CrystalDecisions.Shared.TableLogOnInfo tableLogInInfo = table.LogOnInfo;
                 tableLogInInfo.ConnectionInfo = connectionInfo;
                 table.ApplyLogOnInfo(tableLogInInfo);
             }
@@ -48,7 +42,7 @@ namespace GarvaNex
             crystalReportViewer1.SelectionFormula = "{PatientDetails.OPDNo}=" + opdno;
             // The source is assigned last, after logon and filter are set, so the first render
             // already uses both.
-            crystalReportViewer1.ReportSource = cryRpt;
+            crystalReportViewer1.ReportSource = crystalreport;
         }
         string PTID;
         private void PatientHistoryView_Load(object sender, EventArgs e)

@@ -21,10 +21,6 @@ namespace CrystalDecisions.Shared
         public ConnectionInfo ConnectionInfo { get; set; } = new ConnectionInfo();
     }
 
-    public class TableLogOnInfos : List<TableLogOnInfo>
-    {
-    }
-
     public abstract class ParameterValue
     {
     }
