@@ -34,7 +34,7 @@ namespace GarvaNex
             this.Subject1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Chapter = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnSubmit = new System.Windows.Forms.Button();
-            this.btnNormalSection = new System.Windows.Forms.Button();
+            this.btnExit = new System.Windows.Forms.Button();
             this.txtComplaint = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
@@ -98,18 +98,18 @@ namespace GarvaNex
             this.btnSubmit.UseVisualStyleBackColor = true;
             this.btnSubmit.Click += new System.EventHandler(this.btnSubmit_Click);
             // 
-            // btnNormalSection
+            // btnExit
             // 
-            this.btnNormalSection.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnNormalSection.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnNormalSection.ForeColor = System.Drawing.Color.Lime;
-            this.btnNormalSection.Location = new System.Drawing.Point(775, 448);
-            this.btnNormalSection.Name = "btnNormalSection";
-            this.btnNormalSection.Size = new System.Drawing.Size(167, 33);
-            this.btnNormalSection.TabIndex = 530;
-            this.btnNormalSection.Text = "EXIT";
-            this.btnNormalSection.UseVisualStyleBackColor = true;
-            this.btnNormalSection.Click += new System.EventHandler(this.btnNormalSection_Click);
+            this.btnExit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnExit.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnExit.ForeColor = System.Drawing.Color.Lime;
+            this.btnExit.Location = new System.Drawing.Point(775, 448);
+            this.btnExit.Name = "btnExit";
+            this.btnExit.Size = new System.Drawing.Size(167, 33);
+            this.btnExit.TabIndex = 530;
+            this.btnExit.Text = "EXIT";
+            this.btnExit.UseVisualStyleBackColor = true;
+            this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // txtComplaint
             // 
@@ -157,7 +157,7 @@ namespace GarvaNex
             this.Controls.Add(this.txtDetails);
             this.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.btnSubmit);
-            this.Controls.Add(this.btnNormalSection);
+            this.Controls.Add(this.btnExit);
             this.Controls.Add(this.txtComplaint);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
@@ -180,7 +180,7 @@ namespace GarvaNex
         private System.Windows.Forms.DataGridViewTextBoxColumn Subject1;
         private System.Windows.Forms.DataGridViewTextBoxColumn Chapter;
         private System.Windows.Forms.Button btnSubmit;
-        private System.Windows.Forms.Button btnNormalSection;
+        private System.Windows.Forms.Button btnExit;
         private System.Windows.Forms.TextBox txtComplaint;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;

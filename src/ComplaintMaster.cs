@@ -102,7 +102,7 @@ namespace GarvaNex
             ShowData();
         }
 
-        private void btnNormalSection_Click(object sender, EventArgs e)
+        private void btnExit_Click(object sender, EventArgs e)
         {
             // Hide leaves the form and its connection alive, so reopening the same instance keeps
             // its grid state.

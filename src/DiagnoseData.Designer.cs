@@ -35,7 +35,7 @@ namespace GarvaNex
             this.Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.btnComplaintView = new System.Windows.Forms.Button();
+            this.btnSelectPresc = new System.Windows.Forms.Button();
             this.txtMedName = new System.Windows.Forms.TextBox();
             this.txtDay1 = new System.Windows.Forms.TextBox();
             this.label21 = new System.Windows.Forms.Label();
@@ -113,18 +113,18 @@ namespace GarvaNex
             this.Column4.Name = "Column4";
             this.Column4.Width = 200;
             // 
-            // btnComplaintView
+            // btnSelectPresc
             // 
-            this.btnComplaintView.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnComplaintView.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnComplaintView.ForeColor = System.Drawing.Color.Black;
-            this.btnComplaintView.Location = new System.Drawing.Point(660, 66);
-            this.btnComplaintView.Name = "btnComplaintView";
-            this.btnComplaintView.Size = new System.Drawing.Size(121, 23);
-            this.btnComplaintView.TabIndex = 5;
-            this.btnComplaintView.Text = "PRESC SHORT";
-            this.btnComplaintView.UseVisualStyleBackColor = true;
-            this.btnComplaintView.Click += new System.EventHandler(this.btnComplaintView_Click);
+            this.btnSelectPresc.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnSelectPresc.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnSelectPresc.ForeColor = System.Drawing.Color.Black;
+            this.btnSelectPresc.Location = new System.Drawing.Point(660, 66);
+            this.btnSelectPresc.Name = "btnSelectPresc";
+            this.btnSelectPresc.Size = new System.Drawing.Size(121, 23);
+            this.btnSelectPresc.TabIndex = 5;
+            this.btnSelectPresc.Text = "PRESC SHORT";
+            this.btnSelectPresc.UseVisualStyleBackColor = true;
+            this.btnSelectPresc.Click += new System.EventHandler(this.btnSelectPresc_Click);
             // 
             // txtMedName
             // 
@@ -324,7 +324,7 @@ namespace GarvaNex
             this.Controls.Add(this.label20);
             this.Controls.Add(this.button2);
             this.Controls.Add(this.dataGridView1);
-            this.Controls.Add(this.btnComplaintView);
+            this.Controls.Add(this.btnSelectPresc);
             this.Controls.Add(this.txtMedName);
             this.Controls.Add(this.txtDay1);
             this.Controls.Add(this.label21);
@@ -354,7 +354,7 @@ namespace GarvaNex
         private System.Windows.Forms.DataGridViewTextBoxColumn Column2;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column3;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column4;
-        private System.Windows.Forms.Button btnComplaintView;
+        private System.Windows.Forms.Button btnSelectPresc;
         private System.Windows.Forms.TextBox txtMedName;
         private System.Windows.Forms.TextBox txtDay1;
         private System.Windows.Forms.Label label21;

@@ -247,15 +247,15 @@ namespace GarvaNex
             this.Hide();
         }
 
-        private void btnComplaintView_Click(object sender, EventArgs e)
+        private void btnSelectPresc_Click(object sender, EventArgs e)
         {
             ApplicationData.RegNo = lblRegNo.Text;
             ApplicationData.PtName = lblPtName.Text;
             ApplicationData.Diagnose = action;
             ApplicationData.PTID = PTId;
-            SelectPresc med = new SelectPresc();
-            med.MdiParent = this.MdiParent;
-            med.Show();
+            SelectPresc presc = new SelectPresc();
+            presc.MdiParent = this.MdiParent;
+            presc.Show();
             this.Hide();
         }
 

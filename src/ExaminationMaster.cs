@@ -102,7 +102,7 @@ namespace GarvaNex
 
         }
 
-        private void btnNormalSection_Click(object sender, EventArgs e)
+        private void btnExit_Click(object sender, EventArgs e)
         {
             this.Hide();
         }

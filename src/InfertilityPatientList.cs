@@ -16,14 +16,14 @@ namespace GarvaNex
         private IContainer components = null;
         private OleDbConnection con;
         private Button btnExit;
-        private Button btnUpdate;
+        private Button btnReport;
         private Button button3;
         private DateTimePicker dtpDOA;
         private Label label1;
         private Label label12;
         private Label label2;
         private Label lblCheckup;
-        private ListBox lstEmpName;
+        private ListBox lstPtName;
         private TextBox txtSearch;
 
         public InfertilityPatientList()
@@ -61,9 +61,9 @@ namespace GarvaNex
             adapter.Fill(dataSet, "Infertility");
             // DisplayMember and ValueMember are set before DataSource, so each item shows PtName
             // and SelectedValue returns OPDNo.
-            this.lstEmpName.DisplayMember = "PtName";
-            this.lstEmpName.ValueMember = "OPDNo";
-            this.lstEmpName.DataSource = dataSet.Tables["Infertility"];
+            this.lstPtName.DisplayMember = "PtName";
+            this.lstPtName.ValueMember = "OPDNo";
+            this.lstPtName.DataSource = dataSet.Tables["Infertility"];
         }
 
         private void btnExit_Click(object sender, EventArgs e)
@@ -71,12 +71,12 @@ namespace GarvaNex
             base.Hide();
         }
 
-        private void btnUpdate_Click(object sender, EventArgs e)
+        private void btnReport_Click(object sender, EventArgs e)
         {
             // Empty Text means the list has no selected item, so no report is opened.
-            if (this.lstEmpName.Text != "")
+            if (this.lstPtName.Text != "")
             {
-                InfertilityView view = new InfertilityView(this.lstEmpName.SelectedValue.ToString());
+                InfertilityView view = new InfertilityView(this.lstPtName.SelectedValue.ToString());
                 view.MdiParent = base.MdiParent;
                 view.Show();
             }
@@ -97,26 +97,26 @@ namespace GarvaNex
         /// </summary>
         private void button3_Click(object sender, EventArgs e)
         {
-            if (this.lstEmpName.Text != "" && MessageBox.Show("Are you sure want to delete this record?", "Delete ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            if (this.lstPtName.Text != "" && MessageBox.Show("Are you sure want to delete this record?", "Delete ?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 OleDbConnection connection = new OleDbConnection(GlobalClass.conn);
                 connection.Open();
                 OleDbCommand command = connection.CreateCommand();
                 command.CommandText = "DELETE * From Infertility Where OPDNo=@Ser";
                 command.Parameters.Add("@Ser", OleDbType.VarChar);
-                command.Parameters["@Ser"].Value = this.lstEmpName.SelectedValue.ToString();
+                command.Parameters["@Ser"].Value = this.lstPtName.SelectedValue.ToString();
                 command.Connection = connection;
                 command.ExecuteNonQuery();
                 OleDbCommand command2 = connection.CreateCommand();
                 command2.CommandText = "DELETE * From InfertilityInvesti Where OPDNo=@Ser";
                 command2.Parameters.Add("@Ser", OleDbType.VarChar);
-                command2.Parameters["@Ser"].Value = this.lstEmpName.SelectedValue.ToString();
+                command2.Parameters["@Ser"].Value = this.lstPtName.SelectedValue.ToString();
                 command2.Connection = connection;
                 command2.ExecuteNonQuery();
                 OleDbCommand command3 = connection.CreateCommand();
                 command3.CommandText = "DELETE * From Diagnose Where OPDNo=@Ser";
                 command3.Parameters.Add("@Ser", OleDbType.VarChar);
-                command3.Parameters["@Ser"].Value = this.lstEmpName.SelectedValue.ToString();
+                command3.Parameters["@Ser"].Value = this.lstPtName.SelectedValue.ToString();
                 command3.Connection = connection;
                 command3.ExecuteNonQuery();
                 connection.Close();
@@ -155,8 +155,8 @@ namespace GarvaNex
             this.label1 = new Label();
             this.txtSearch = new TextBox();
             this.btnExit = new Button();
-            this.btnUpdate = new Button();
-            this.lstEmpName = new ListBox();
+            this.btnReport = new Button();
+            this.lstPtName = new ListBox();
             base.SuspendLayout();
             this.lblCheckup.AutoSize = true;
             this.lblCheckup.Font = new Font("Microsoft Sans Serif", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -224,23 +224,23 @@ namespace GarvaNex
             this.btnExit.Text = "Exit";
             this.btnExit.UseVisualStyleBackColor = true;
             this.btnExit.Click += new EventHandler(this.btnExit_Click);
-            this.btnUpdate.FlatStyle = FlatStyle.Flat;
-            this.btnUpdate.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.btnUpdate.ForeColor = Color.Yellow;
-            this.btnUpdate.Location = new Point(503, 155);
-            this.btnUpdate.Name = "btnUpdate";
-            this.btnUpdate.Size = new Size(217, 32);
-            this.btnUpdate.TabIndex = 941;
-            this.btnUpdate.Text = "Report";
-            this.btnUpdate.UseVisualStyleBackColor = true;
-            this.btnUpdate.Click += new EventHandler(this.btnUpdate_Click);
-            this.lstEmpName.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.lstEmpName.FormattingEnabled = true;
-            this.lstEmpName.ItemHeight = 16;
-            this.lstEmpName.Location = new Point(22, 45);
-            this.lstEmpName.Name = "lstEmpName";
-            this.lstEmpName.Size = new Size(471, 436);
-            this.lstEmpName.TabIndex = 940;
+            this.btnReport.FlatStyle = FlatStyle.Flat;
+            this.btnReport.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            this.btnReport.ForeColor = Color.Yellow;
+            this.btnReport.Location = new Point(503, 155);
+            this.btnReport.Name = "btnReport";
+            this.btnReport.Size = new Size(217, 32);
+            this.btnReport.TabIndex = 941;
+            this.btnReport.Text = "Report";
+            this.btnReport.UseVisualStyleBackColor = true;
+            this.btnReport.Click += new EventHandler(this.btnReport_Click);
+            this.lstPtName.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            this.lstPtName.FormattingEnabled = true;
+            this.lstPtName.ItemHeight = 16;
+            this.lstPtName.Location = new Point(22, 45);
+            this.lstPtName.Name = "lstPtName";
+            this.lstPtName.Size = new Size(471, 436);
+            this.lstPtName.TabIndex = 940;
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.FromArgb(0, 0, 64);
@@ -254,8 +254,8 @@ namespace GarvaNex
             base.Controls.Add(this.label1);
             base.Controls.Add(this.txtSearch);
             base.Controls.Add(this.btnExit);
-            base.Controls.Add(this.btnUpdate);
-            base.Controls.Add(this.lstEmpName);
+            base.Controls.Add(this.btnReport);
+            base.Controls.Add(this.lstPtName);
             base.FormBorderStyle = FormBorderStyle.FixedSingle;
             base.Name = "InfertilityPatientList";
             base.StartPosition = FormStartPosition.CenterScreen;
@@ -283,9 +283,9 @@ namespace GarvaNex
                 adapter.SelectCommand.Parameters.AddWithValue("@PtName", "%" + this.txtSearch.Text + "%");
                 DataSet dataSet = new DataSet();
                 adapter.Fill(dataSet, "Infertility");
-                this.lstEmpName.DisplayMember = "PtName";
-                this.lstEmpName.ValueMember = "OPDNo";
-                this.lstEmpName.DataSource = dataSet.Tables["Infertility"];
+                this.lstPtName.DisplayMember = "PtName";
+                this.lstPtName.ValueMember = "OPDNo";
+                this.lstPtName.DataSource = dataSet.Tables["Infertility"];
             }
             else
             {

@@ -19,7 +19,7 @@ namespace GarvaNex
             this.button3 = new System.Windows.Forms.Button();
             this.button2 = new System.Windows.Forms.Button();
             this.button1 = new System.Windows.Forms.Button();
-            this.btnExit = new System.Windows.Forms.Button();
+            this.btnNewVisit = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // crystalReportViewer1
@@ -66,16 +66,16 @@ namespace GarvaNex
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
-            // btnExit
+            // btnNewVisit
             // 
-            this.btnExit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnExit.Location = new System.Drawing.Point(933, 10);
-            this.btnExit.Name = "btnExit";
-            this.btnExit.Size = new System.Drawing.Size(120, 22);
-            this.btnExit.TabIndex = 10;
-            this.btnExit.Text = "NEW VISIT";
-            this.btnExit.UseVisualStyleBackColor = true;
-            this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
+            this.btnNewVisit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnNewVisit.Location = new System.Drawing.Point(933, 10);
+            this.btnNewVisit.Name = "btnNewVisit";
+            this.btnNewVisit.Size = new System.Drawing.Size(120, 22);
+            this.btnNewVisit.TabIndex = 10;
+            this.btnNewVisit.Text = "NEW VISIT";
+            this.btnNewVisit.UseVisualStyleBackColor = true;
+            this.btnNewVisit.Click += new System.EventHandler(this.btnNewVisit_Click);
             // 
             // PatientHistoryView
             // 
@@ -85,7 +85,7 @@ namespace GarvaNex
             this.Controls.Add(this.button3);
             this.Controls.Add(this.button2);
             this.Controls.Add(this.button1);
-            this.Controls.Add(this.btnExit);
+            this.Controls.Add(this.btnNewVisit);
             this.Controls.Add(this.crystalReportViewer1);
             this.Name = "PatientHistoryView";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -98,6 +98,6 @@ namespace GarvaNex
         private System.Windows.Forms.Button button3;
         private System.Windows.Forms.Button button2;
         private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button btnExit;
+        private System.Windows.Forms.Button btnNewVisit;
     }
 }

@@ -60,7 +60,7 @@ namespace GarvaNex
         /// <summary>
         /// Opens a new PatientProcess in the same MDI parent, then hides this view.
         /// </summary>
-        private void btnExit_Click(object sender, EventArgs e)
+        private void btnNewVisit_Click(object sender, EventArgs e)
         {
             PatientProcess frm = new PatientProcess();
             frm.MdiParent = this.MdiParent;

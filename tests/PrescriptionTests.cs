@@ -133,7 +133,7 @@ namespace GarvaNex.Tests
         {
             db.Execute("INSERT INTO PrescriptionMaster (ShortName, MedType, MedName, Dose, Days, SrNo, medadvice) VALUES ('ANC1', 'TAB', 'CALCIUM', ?, '30', 2, ''), ('ANC1', 'TAB', 'IRON', ?, '30', 1, ''), ('PCOS', 'TAB', 'METFORMIN', ?, '60', 1, '')", Dose, Dose, Dose);
             MainForm main = Ui.Main();
-            Ui.Click(Visit(main), "btnComplaintView");
+            Ui.Click(Visit(main), "btnSelectPresc");
             SelectPresc select = Ui.Child<SelectPresc>(main);
             Ui.Find<ListBox>(select, "lstShortName").SelectedValue = "ANC1";
             Ui.Answer("Yes");

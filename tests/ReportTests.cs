@@ -71,7 +71,7 @@ namespace GarvaNex.Tests
             Ui.Menu(main, "infertilityListToolStripMenuItem");
             InfertilityPatientList list = Ui.Child<InfertilityPatientList>(main);
             Assert.Equal("Infertility", GlobalClass.Proced);
-            ListBox names = Ui.Find<ListBox>(list, "lstEmpName");
+            ListBox names = Ui.Find<ListBox>(list, "lstPtName");
             Assert.Equal(new[] { "Meena More", "Asha Patil" }, names.Items.Cast<object>().Select(names.GetItemText));
 
             Ui.Type(list, "txtSearch", "asha");

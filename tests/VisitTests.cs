@@ -37,7 +37,7 @@ namespace GarvaNex.Tests
             Enter(main, "Asha", "");
             Assert.Equal("OPD", GlobalClass.Proced);
             Assert.Equal("{PatientDetails.OPDNo}=1", Ui.Formula(Ui.Child<PatientHistoryView>(main)));
-            Ui.Click(Ui.Child<PatientHistoryView>(main), "btnExit");
+            Ui.Click(Ui.Child<PatientHistoryView>(main), "btnNewVisit");
             Save(Ui.Child<PatientProcess>(main), "Meena", "");
             Assert.Equal("{PatientDetails.OPDNo}=2", Ui.Formula(Ui.Child<PatientHistoryView>(main)));
 
@@ -102,7 +102,7 @@ namespace GarvaNex.Tests
             DiagnoseData prescription = Ui.Child<DiagnoseData>(main);
             Assert.Equal("1", Ui.Find<Label>(prescription, "lblRegNo").Text);
             Assert.Equal("20261214", ApplicationData.strfrom);
-            Ui.Click(prescription, "btnComplaintView");
+            Ui.Click(prescription, "btnSelectPresc");
             Assert.Equal(mode, ApplicationData.Diagnose);
             main.Close();
         }
